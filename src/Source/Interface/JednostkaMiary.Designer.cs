@@ -1,0 +1,177 @@
+using DRANEREL.Business;
+using DRANEREL.Infrastructure;
+namespace DRANEREL.UI
+{
+    partial class frmJednostkaMiary
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmJednostkaMiary));
+            this.lblNazwa = new System.Windows.Forms.Label();
+            this.tbNazwa = new System.Windows.Forms.TextBox();
+            this.tsAkcje = new System.Windows.Forms.ToolStrip();
+            this.tssAnulujR = new System.Windows.Forms.ToolStripSeparator();
+            this.tsbAnuluj = new System.Windows.Forms.ToolStripButton();
+            this.tssAnuluj = new System.Windows.Forms.ToolStripSeparator();
+            this.tsbZapisz = new System.Windows.Forms.ToolStripButton();
+            this.tssZapisz = new System.Windows.Forms.ToolStripSeparator();
+            this.tbSkrot = new System.Windows.Forms.TextBox();
+            this.lblSkrot = new System.Windows.Forms.Label();
+            this.tsAkcje.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lblNazwa
+            // 
+            this.lblNazwa.AutoSize = true;
+            this.lblNazwa.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.lblNazwa.Location = new System.Drawing.Point(74, 9);
+            this.lblNazwa.Name = "lblNazwa";
+            this.lblNazwa.Size = new System.Drawing.Size(49, 13);
+            this.lblNazwa.TabIndex = 2;
+            this.lblNazwa.Text = "Nazwa:";
+            // 
+            // tbNazwa
+            // 
+            this.tbNazwa.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tbNazwa.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.tbNazwa.Location = new System.Drawing.Point(77, 25);
+            this.tbNazwa.Name = "tbNazwa";
+            this.tbNazwa.Size = new System.Drawing.Size(389, 21);
+            this.tbNazwa.TabIndex = 3;
+            // 
+            // tsAkcje
+            // 
+            this.tsAkcje.BackgroundImage = global::DRANEREL.Properties.Resources.ts_gradient;
+            this.tsAkcje.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.tsAkcje.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.tsAkcje.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tssAnulujR,
+            this.tsbAnuluj,
+            this.tssAnuluj,
+            this.tsbZapisz,
+            this.tssZapisz});
+            this.tsAkcje.Location = new System.Drawing.Point(0, 59);
+            this.tsAkcje.Name = "tsAkcje";
+            this.tsAkcje.Size = new System.Drawing.Size(478, 29);
+            this.tsAkcje.TabIndex = 4;
+            // 
+            // tssAnulujR
+            // 
+            this.tssAnulujR.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.tssAnulujR.Name = "tssAnulujR";
+            this.tssAnulujR.Size = new System.Drawing.Size(6, 29);
+            // 
+            // tsbAnuluj
+            // 
+            this.tsbAnuluj.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.tsbAnuluj.AutoSize = false;
+            this.tsbAnuluj.Image = global::DRANEREL.Properties.Resources.cancel_24;
+            this.tsbAnuluj.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbAnuluj.Name = "tsbAnuluj";
+            this.tsbAnuluj.Size = new System.Drawing.Size(80, 26);
+            this.tsbAnuluj.Text = "&Anuluj";
+            this.tsbAnuluj.Click += new System.EventHandler(this.tsbAnuluj_Click);
+            // 
+            // tssAnuluj
+            // 
+            this.tssAnuluj.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.tssAnuluj.Name = "tssAnuluj";
+            this.tssAnuluj.Size = new System.Drawing.Size(6, 29);
+            // 
+            // tsbZapisz
+            // 
+            this.tsbZapisz.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.tsbZapisz.AutoSize = false;
+            this.tsbZapisz.Image = global::DRANEREL.Properties.Resources.save_24;
+            this.tsbZapisz.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbZapisz.Name = "tsbZapisz";
+            this.tsbZapisz.Size = new System.Drawing.Size(80, 26);
+            this.tsbZapisz.Text = "&Zapisz";
+            this.tsbZapisz.Click += new System.EventHandler(this.tsbZapisz_Click);
+            // 
+            // tssZapisz
+            // 
+            this.tssZapisz.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.tssZapisz.Name = "tssZapisz";
+            this.tssZapisz.Size = new System.Drawing.Size(6, 29);
+            // 
+            // tbSkrot
+            // 
+            this.tbSkrot.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.tbSkrot.Location = new System.Drawing.Point(12, 25);
+            this.tbSkrot.Name = "tbSkrot";
+            this.tbSkrot.Size = new System.Drawing.Size(59, 21);
+            this.tbSkrot.TabIndex = 1;
+            // 
+            // lblSkrot
+            // 
+            this.lblSkrot.AutoSize = true;
+            this.lblSkrot.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.lblSkrot.Location = new System.Drawing.Point(9, 9);
+            this.lblSkrot.Name = "lblSkrot";
+            this.lblSkrot.Size = new System.Drawing.Size(43, 13);
+            this.lblSkrot.TabIndex = 0;
+            this.lblSkrot.Text = "Skrót:";
+            // 
+            // frmJednostkaMiary
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
+            this.ClientSize = new System.Drawing.Size(478, 88);
+            this.Controls.Add(this.tbSkrot);
+            this.Controls.Add(this.lblSkrot);
+            this.Controls.Add(this.tsAkcje);
+            this.Controls.Add(this.tbNazwa);
+            this.Controls.Add(this.lblNazwa);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "frmJednostkaMiary";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Jednostka miary";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmJednostkaMiary_FormClosing);
+            this.tsAkcje.ResumeLayout(false);
+            this.tsAkcje.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        JednostkaMiary jednostkaMiary;
+
+        private System.Windows.Forms.ToolStrip tsAkcje;
+        private System.Windows.Forms.ToolStripButton tsbZapisz;
+        private System.Windows.Forms.ToolStripSeparator tssAnuluj;
+        private System.Windows.Forms.ToolStripButton tsbAnuluj;
+        private System.Windows.Forms.ToolStripSeparator tssZapisz;
+        private System.Windows.Forms.Label lblNazwa;
+        private System.Windows.Forms.TextBox tbNazwa;
+        private System.Windows.Forms.ToolStripSeparator tssAnulujR;
+        private System.Windows.Forms.TextBox tbSkrot;
+        private System.Windows.Forms.Label lblSkrot;
+    }
+}
