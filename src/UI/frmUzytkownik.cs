@@ -96,7 +96,7 @@ namespace DRANEREL.UI
 
 				if (u.UzytId == uzytkownik.UzytId)
 				{
-					if (notification.NotificationType == NotificationType.ChildWindow)
+					if (notification.NotificationType == NotificationType.Added)
 					{
 						uzytkownik.Assign(u);
 						WyswietlUzytkownika();

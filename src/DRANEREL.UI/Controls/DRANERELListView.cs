@@ -53,11 +53,13 @@ namespace DRANEREL.UI.Controls
         {
             if (e.ItemIndex % 2 == 0)
             {
-                e.Item.BackColor = RowColorEven;
+                if (e.Item.BackColor != RowColorEven)
+                    e.Item.BackColor = RowColorEven;
             }
             else
             {
-                e.Item.BackColor = RowColorOdd;
+                if (e.Item.BackColor != RowColorOdd)
+                    e.Item.BackColor = RowColorOdd;
             }
 
             e.DrawDefault = true;

@@ -1,8 +1,8 @@
 using System.Windows.Forms;
 using DRANEREL.Business;
 using System.Xml.Serialization;
-using DRANEREL.Repository;
-using System.Data.SqlClient;
+using Npgsql;
+using DRANEREL.Properties;
 
 namespace DRANEREL.Infrastructure
 {
@@ -17,10 +17,10 @@ namespace DRANEREL.Infrastructure
 
         public string GetSqlConnectionString ()
         {
-            SqlConnectionStringBuilder sqlConnectionStringBuilder = new SqlConnectionStringBuilder();
-            sqlConnectionStringBuilder.DataSource = "dbserver1.example,443";
-            sqlConnectionStringBuilder.InitialCatalog = this.InstancjaSystemu.Nazwa;
-            sqlConnectionStringBuilder.UserID = this.InstancjaSystemu.Nazwa;
+            NpgsqlConnectionStringBuilder sqlConnectionStringBuilder = new NpgsqlConnectionStringBuilder();
+            sqlConnectionStringBuilder.Host = Settings.Default.ServerAddress;
+            sqlConnectionStringBuilder.Database = this.InstancjaSystemu.Nazwa;
+            sqlConnectionStringBuilder.Username = this.InstancjaSystemu.Nazwa;
             sqlConnectionStringBuilder.Password = this.InstancjaSystemu.Pass;
             sqlConnectionStringBuilder.IntegratedSecurity = false;
 

@@ -1,0 +1,115 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DRANEREL.Infrastructure
+{
+    /// <summary>
+    /// Formularz bazowy: obserwator powiadomień, kontrola zmian wprowadzonych przez użytkownika,
+    /// otwieranie okien podrzędnych w oknie głównym.
+    /// </summary>
+    public class BaseForm : Form, IObserver
+    {
+        private UserInputObserver userInputObserver = null;
+        private bool daneZmienione = false;
+        private bool zamknijBezPytania = false;
+        private ToolStripItem ostatnioKlikniety = null;
+
+        public BaseForm()
+        {
+            Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            AutoScaleDimensions = new SizeF(7F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+
+            if (!Utils.IsDesignMode() && Controller.Instance != null)
+            {
+                Controller.Instance.Notifier.Add(this);
+            }
+        }
+
+        public virtual void Notify(Notification notification)
+        {
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (Controller.Instance != null)
+            {
+                Controller.Instance.Notifier.Remove(this);
+            }
+            base.OnFormClosed(e);
+        }
+
+        protected void InitializeUserInputObserver()
+        {
+            userInputObserver = new UserInputObserver();
+            userInputObserver.DataChanged += new EventHandler(userInputObserver_DataChanged);
+            DodajKontrolki(this);
+        }
+
+        private void DodajKontrolki(Control rodzic)
+        {
+            foreach (Control control in rodzic.Controls)
+            {
+                userInputObserver.AddControl(control);
+                if (control is ToolStrip)
+                {
+                    ((ToolStrip)control).ItemClicked += new ToolStripItemClickedEventHandler(toolStrip_ItemClicked);
+                }
+                DodajKontrolki(control);
+            }
+        }
+
+        private void userInputObserver_DataChanged(object sender, EventArgs e)
+        {
+            daneZmienione = true;
+        }
+
+        private void toolStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            ostatnioKlikniety = e.ClickedItem;
+        }
+
+        /// <summary>
+        /// Pyta o zapisanie zmienionych danych przy zamykaniu okna. Zwraca true, gdy okno ma pozostać otwarte.
+        /// </summary>
+        protected bool DataChangedQuestion(ToolStripButton saveButton, ToolStripButton cancelButton)
+        {
+            ToolStripItem klikniety = ostatnioKlikniety;
+            ostatnioKlikniety = null;
+            if (!daneZmienione || zamknijBezPytania || klikniety == saveButton || klikniety == cancelButton)
+            {
+                return false;
+            }
+            switch (MessageBox.Show("Dane zostały zmienione. Czy wykonać operację \"" + saveButton.Text.Replace("&", string.Empty) + "\"?",
+                Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
+            {
+                case DialogResult.Yes:
+                    BeginInvoke((MethodInvoker)saveButton.PerformClick);
+                    return true;
+                case DialogResult.No:
+                    return false;
+                default:
+                    return true;
+            }
+        }
+
+        protected void NotifyCloseWithMessage()
+        {
+            MessageBox.Show("Obiekt został usunięty. Okno zostanie zamknięte.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            zamknijBezPytania = true;
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        protected void OpenChildWindow(Form form)
+        {
+            if (MdiParent != null)
+            {
+                form.MdiParent = MdiParent;
+            }
+            form.Show();
+            form.Activate();
+        }
+    }
+}

@@ -1,0 +1,143 @@
+namespace DRANEREL.UI
+{
+    partial class frmMain
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.msMenu = new System.Windows.Forms.MenuStrip();
+            this.tsmiProgram = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiZmienHaslo = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiZakoncz = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiUstawienia = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiUzytkownicy = new System.Windows.Forms.ToolStripMenuItem();
+            this.ssStatus = new System.Windows.Forms.StatusStrip();
+            this.tsslUzytkownik = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tsslInstancja = new System.Windows.Forms.ToolStripStatusLabel();
+            this.msMenu.SuspendLayout();
+            this.ssStatus.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // msMenu
+            // 
+            this.msMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiProgram,
+            this.tsmiUstawienia});
+            this.msMenu.Location = new System.Drawing.Point(0, 0);
+            this.msMenu.Name = "msMenu";
+            this.msMenu.Size = new System.Drawing.Size(1008, 24);
+            this.msMenu.TabIndex = 0;
+            // 
+            // tsmiProgram
+            // 
+            this.tsmiProgram.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiZmienHaslo,
+            this.tsmiZakoncz});
+            this.tsmiProgram.Name = "tsmiProgram";
+            this.tsmiProgram.Text = "&Program";
+            // 
+            // tsmiZmienHaslo
+            // 
+            this.tsmiZmienHaslo.Name = "tsmiZmienHaslo";
+            this.tsmiZmienHaslo.Text = "Zmień &hasło...";
+            this.tsmiZmienHaslo.Click += new System.EventHandler(this.tsmiZmienHaslo_Click);
+            // 
+            // tsmiZakoncz
+            // 
+            this.tsmiZakoncz.Name = "tsmiZakoncz";
+            this.tsmiZakoncz.Text = "&Zakończ";
+            this.tsmiZakoncz.Click += new System.EventHandler(this.tsmiZakoncz_Click);
+            // 
+            // tsmiUstawienia
+            // 
+            this.tsmiUstawienia.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiUzytkownicy});
+            this.tsmiUstawienia.Name = "tsmiUstawienia";
+            this.tsmiUstawienia.Text = "&Ustawienia";
+            // 
+            // tsmiUzytkownicy
+            // 
+            this.tsmiUzytkownicy.Image = global::DRANEREL.Properties.Resources.user_64;
+            this.tsmiUzytkownicy.Name = "tsmiUzytkownicy";
+            this.tsmiUzytkownicy.Text = "&Użytkownicy";
+            this.tsmiUzytkownicy.Visible = false;
+            this.tsmiUzytkownicy.Click += new System.EventHandler(this.tsmiUzytkownicy_Click);
+            // 
+            // ssStatus
+            // 
+            this.ssStatus.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsslUzytkownik,
+            this.tsslInstancja});
+            this.ssStatus.Location = new System.Drawing.Point(0, 707);
+            this.ssStatus.Name = "ssStatus";
+            this.ssStatus.Size = new System.Drawing.Size(1008, 22);
+            this.ssStatus.TabIndex = 1;
+            // 
+            // tsslUzytkownik
+            // 
+            this.tsslUzytkownik.Name = "tsslUzytkownik";
+            // 
+            // tsslInstancja
+            // 
+            this.tsslInstancja.Name = "tsslInstancja";
+            // 
+            // frmMain
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1008, 729);
+            this.Controls.Add(this.ssStatus);
+            this.Controls.Add(this.msMenu);
+            this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.IsMdiContainer = true;
+            this.MainMenuStrip = this.msMenu;
+            this.Name = "frmMain";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "DRANEREL";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Shown += new System.EventHandler(this.frmMain_Shown);
+            this.msMenu.ResumeLayout(false);
+            this.msMenu.PerformLayout();
+            this.ssStatus.ResumeLayout(false);
+            this.ssStatus.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.MenuStrip msMenu;
+        private System.Windows.Forms.ToolStripMenuItem tsmiProgram;
+        private System.Windows.Forms.ToolStripMenuItem tsmiZmienHaslo;
+        private System.Windows.Forms.ToolStripMenuItem tsmiZakoncz;
+        private System.Windows.Forms.ToolStripMenuItem tsmiUstawienia;
+        private System.Windows.Forms.ToolStripMenuItem tsmiUzytkownicy;
+        private System.Windows.Forms.StatusStrip ssStatus;
+        private System.Windows.Forms.ToolStripStatusLabel tsslUzytkownik;
+        private System.Windows.Forms.ToolStripStatusLabel tsslInstancja;
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Windows.Forms;
+using DRANEREL.Business;
+using DRANEREL.Infrastructure;
+
+namespace DRANEREL.UI
+{
+    /// <summary>
+    /// Okno główne programu (MDI); po pokazaniu uruchamia Controller, który przeprowadza logowanie.
+    /// </summary>
+    public partial class frmMain : Form
+    {
+        public static frmMain Instance { get; private set; }
+
+        public frmMain()
+        {
+            Instance = this;
+            InitializeComponent();
+        }
+
+        public void ZastosujPrawa(Uzytkownik uzytkownik)
+        {
+            tsslUzytkownik.Text = "Zalogowany: " + uzytkownik.ToString() + " (" + uzytkownik.Login + ")";
+            tsslInstancja.Text = "Hufiec: " + Controller.Instance.InstancjaSystemu.Nazwa;
+            tsmiUzytkownicy.Visible = uzytkownik.Administrator;
+        }
+
+        private void OtworzOkno(Form form)
+        {
+            form.MdiParent = this;
+            form.Show();
+        }
+
+        private void frmMain_Shown(object sender, EventArgs e)
+        {
+            new Controller();
+        }
+
+        private void tsmiUzytkownicy_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaUzytkownikow());
+        }
+
+        private void tsmiZmienHaslo_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmUstawHaslo(Controller.Instance.Uzytkownik.GetCopy()));
+        }
+
+        private void tsmiZakoncz_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

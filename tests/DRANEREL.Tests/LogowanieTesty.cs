@@ -1,0 +1,74 @@
+using System.Windows.Forms;
+using DRANEREL.Business;
+using DRANEREL.Infrastructure;
+using DRANEREL.UI;
+using Xunit;
+using static DRANEREL.Tests.Aplikacja;
+
+namespace DRANEREL.Tests
+{
+    [Collection("Program")]
+    public class LogowanieTesty
+    {
+        [Fact]
+        public void IdentyfikatorHufcaJestSprawdzanyIZapamietywany()
+        {
+            Ui(() => Controller.Instance.RegistryManager.SetStringValue(Utils.RegistryKeySystemInstance, string.Empty));
+            Pozniej(() => Controller.Instance.HandleInvalidSession());
+            Komunikat();
+            frmInstance instancja = Okno<frmInstance>();
+            Wpisz(instancja, "tbInstance", "nieistniejacy-hufiec");
+            Kliknij(instancja, "btnOk");
+            Assert.Equal("Identyfikator jest nieprawidłowy.", Komunikat());
+            Wpisz(instancja, "tbInstance", Identyfikator);
+            Kliknij(instancja, "btnOk");
+            Assert.Contains("Nazwa instancji: hufiec_testy.", Komunikat());
+            Zaloguj(Administrator, Administrator);
+            Assert.Equal(Identyfikator, Ui(() => Controller.Instance.RegistryManager.GetStringValue(Utils.RegistryKeySystemInstance)));
+            Assert.Equal("hufiec_testy", Ui(() => Controller.Instance.InstancjaSystemu.Nazwa));
+        }
+
+        [Fact]
+        public void BledneHasloPonawiaLogowanieAUzytkownicySaTylkoDlaAdministratora()
+        {
+            Ui(() =>
+            {
+                Uzytkownik zwykly = new Uzytkownik { Login = "zwykly", Imie = "Jan", Nazwisko = "Zwykły" };
+                zwykly.SaveToDB();
+                zwykly.UstawHaslo(Utils.MD5Encode("zwykle"));
+            });
+            Pozniej(() => Controller.Instance.HandleInvalidSession());
+            Komunikat();
+            frmLogin logowanie = Okno<frmLogin>();
+            Wpisz(logowanie, "tbLogin", "zwykly");
+            Wpisz(logowanie, "tbPassword", "zle");
+            Kliknij(logowanie, "btnOk");
+            Assert.Contains("Nieprawidłowy login lub hasło.", Komunikat());
+            Zaloguj("zwykly", "zwykle");
+            Assert.Contains("Jan Zwykły", Ui(() => Pole<ToolStripStatusLabel>(Glowne, "tsslUzytkownik").Text));
+            Assert.False(Ui(() => Pole<ToolStripMenuItem>(Glowne, "tsmiUzytkownicy").Available));
+            ZalogujPonownie(Administrator, Administrator);
+            Assert.True(Ui(() => Pole<ToolStripMenuItem>(Glowne, "tsmiUzytkownicy").Available));
+        }
+
+        [Fact]
+        public void ZmianaWlasnegoHaslaObowiazujePrzyNastepnymLogowaniu()
+        {
+            Ui(() =>
+            {
+                Uzytkownik uzytkownik = new Uzytkownik { Login = "zmiana", Imie = "Anna", Nazwisko = "Zmienna" };
+                uzytkownik.SaveToDB();
+                uzytkownik.UstawHaslo(Utils.MD5Encode("stare"));
+            });
+            ZalogujPonownie("zmiana", "stare");
+            Kliknij(Glowne, "tsmiZmienHaslo");
+            frmUstawHaslo ustawHaslo = Okno<frmUstawHaslo>();
+            Wpisz(ustawHaslo, "tbHaslo", "nowe");
+            Wpisz(ustawHaslo, "tbPotwierdzenieHasla", "nowe");
+            Kliknij(ustawHaslo, "tsbZapisz");
+            ZalogujPonownie("zmiana", "nowe");
+            Assert.Equal("zmiana", Ui(() => Controller.Instance.Uzytkownik.Login));
+            ZalogujPonownie(Administrator, Administrator);
+        }
+    }
+}
