@@ -15,7 +15,8 @@ namespace DRANEREL.Tests
     /// </summary>
     public class Aplikacja : IDisposable
     {
-        public const string Identyfikator = "testy-0000-identyfikator";
+        public static readonly string Baza = Environment.GetEnvironmentVariable("DRANEREL_TEST_BAZA") ?? "hufiec_testy";
+        public static readonly string Identyfikator = Baza + "-identyfikator";
         public const string Administrator = "admin";
 
         private const int Limit = 20000;

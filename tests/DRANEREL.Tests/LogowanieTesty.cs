@@ -22,10 +22,10 @@ namespace DRANEREL.Tests
             Assert.Equal("Identyfikator jest nieprawidłowy.", Komunikat());
             Wpisz(instancja, "tbInstance", Identyfikator);
             Kliknij(instancja, "btnOk");
-            Assert.Contains("Nazwa instancji: hufiec_testy.", Komunikat());
+            Assert.Contains("Nazwa instancji: " + Baza + ".", Komunikat());
             Zaloguj(Administrator, Administrator);
             Assert.Equal(Identyfikator, Ui(() => Controller.Instance.RegistryManager.GetStringValue(Utils.RegistryKeySystemInstance)));
-            Assert.Equal("hufiec_testy", Ui(() => Controller.Instance.InstancjaSystemu.Nazwa));
+            Assert.Equal(Baza, Ui(() => Controller.Instance.InstancjaSystemu.Nazwa));
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DRANEREL.Infrastructure;
-using DRANEREL.UI.Commands;
 using System.Drawing;
 using DRANEREL.Business;
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DRANEREL.Business;
-using DRANEREL.Business.Sql;
 using DRANEREL.Infrastructure;
-using DRANEREL.Infrastructure.Attribute;
 using DRANEREL.UI.Controls;
 
 namespace DRANEREL.UI

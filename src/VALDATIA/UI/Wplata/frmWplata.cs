@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using DRANEREL.Utils;
 using DRANEREL.Business;
 using DRANEREL.UI.Controls;
 using DRANEREL.Infrastructure;

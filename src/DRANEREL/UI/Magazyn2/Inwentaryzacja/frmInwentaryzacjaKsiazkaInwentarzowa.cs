@@ -5,12 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 
 using DRANEREL.UI.Controls;
-using DRANEREL.Common.SQL;
 using DRANEREL.Infrastructure;
-using DRANEREL.Infrastructure.SQL;
 using DRANEREL.Business;
 using DRANEREL.UI;
-using DRANEREL.Infrastructure.Mapper;
 
 namespace DRANEREL.UI
 {

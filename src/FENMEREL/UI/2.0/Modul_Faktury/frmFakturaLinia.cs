@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using DRANEREL.Business;
 using DRANEREL.Infrastructure;
-using DRANEREL.Infrastructure.Adapters;
 
 namespace DRANEREL.UI
 {
