@@ -104,6 +104,253 @@ namespace DRANEREL.Infrastructure
 
         #endregion
 
+        #region Hufiec
+
+        public void PobierzHufiec(Hufiec hufiec) { Pobierz(hufiec, "hufiec"); }
+
+        public void ModyfikujHufiec(Hufiec hufiec) { Modyfikuj(hufiec, "hufiec"); }
+
+        #endregion
+
+        #region Słowniki: sezony, stawki VAT, jednostki miary
+
+        public void DodajSezon(Sezon sezon) { Dodaj(sezon, "sezon"); }
+
+        public void ModyfikujSezon(Sezon sezon) { Modyfikuj(sezon, "sezon"); }
+
+        public void PobierzSezon(Sezon sezon) { Pobierz(sezon, "sezon"); }
+
+        public void UsunSezon(Sezon sezon) { Usun(sezon, "sezon"); }
+
+        public List<Sezon> PobierzListeSezonow(string filtr)
+        {
+            return PobierzListe<Sezon>("SELECT * FROM sezon WHERE concat_ws(' ', nazwa, notatki) ILIKE @p0 ORDER BY nazwa", filtr);
+        }
+
+        public void DodajVat(Vat vat) { Dodaj(vat, "vat"); }
+
+        public void ModyfikujVat(Vat vat) { Modyfikuj(vat, "vat"); }
+
+        public void PobierzVat(Vat vat) { Pobierz(vat, "vat"); }
+
+        public void UsunVat(Vat vat) { Usun(vat, "vat"); }
+
+        public List<Vat> PobierzListeVat(string filtr)
+        {
+            return PobierzListe<Vat>("SELECT * FROM vat WHERE nazwa ILIKE @p0 ORDER BY procent, nazwa", filtr);
+        }
+
+        public void DodajJednostkeMiary(JednostkaMiary jednostkaMiary) { Dodaj(jednostkaMiary, "jednostka_miary"); }
+
+        public void ModyfikujJednostkeMiary(JednostkaMiary jednostkaMiary) { Modyfikuj(jednostkaMiary, "jednostka_miary"); }
+
+        public void PobierzJednostkeMiary(JednostkaMiary jednostkaMiary) { Pobierz(jednostkaMiary, "jednostka_miary"); }
+
+        public void UsunJednostkeMiary(JednostkaMiary jednostkaMiary) { Usun(jednostkaMiary, "jednostka_miary"); }
+
+        public List<JednostkaMiary> PobierzListeJednostekMiar(string filtr)
+        {
+            return PobierzListe<JednostkaMiary>("SELECT * FROM jednostka_miary WHERE concat_ws(' ', skrot, nazwa) ILIKE @p0 ORDER BY skrot", filtr);
+        }
+
+        #endregion
+
+        #region Klienci
+
+        public void DodajKlienta(Klient klient) { Dodaj(klient, "klient"); }
+
+        public void ModyfikujKlienta(Klient klient) { Modyfikuj(klient, "klient"); }
+
+        public void PobierzKlienta(Klient klient) { Pobierz(klient, "klient"); }
+
+        public void UsunKlienta(Klient klient) { Usun(klient, "klient"); }
+
+        public List<Klient> PobierzListeKlientow(string filtr)
+        {
+            return PobierzListe<Klient>("SELECT * FROM klient WHERE concat_ws(' ', nazwisko, imie, adres_miejscowosc, adres_ulica, telefon1, telefon2, email, pesel, nip) ILIKE @p0 ORDER BY nazwisko, imie", filtr);
+        }
+
+        #endregion
+
+        #region Obozy
+
+        public void DodajOboz(Oboz oboz) { Dodaj(oboz, "oboz"); }
+
+        public void ModyfikujOboz(Oboz oboz) { Modyfikuj(oboz, "oboz"); }
+
+        public void PobierzOboz(Oboz oboz) { Pobierz(oboz, "v_oboz"); }
+
+        public void UsunOboz(Oboz oboz) { Usun(oboz, "oboz"); }
+
+        /// <summary>
+        /// Obozy sezonu; sezon o identyfikatorze 0 oznacza wszystkie obozy albo, gdy aktywne, obozy aktywnych sezonów.
+        /// </summary>
+        public List<Oboz> PobierzListeObozow(Sezon sezon, string filtr, bool aktywne)
+        {
+            return PobierzListe<Oboz>("SELECT * FROM v_oboz WHERE (sezo_id = @p0 OR @p0 = 0 AND (NOT @p1 OR sezo_id IN (SELECT sezo_id FROM sezon WHERE aktywny)))"
+                + " AND concat_ws(' ', symbol1, symbol2, symbol3, nazwa, miejscowosc) ILIKE @p2 ORDER BY symbol1, symbol2, symbol3", sezon.SezoId, aktywne, filtr);
+        }
+
+        #endregion
+
+        #region Uczestnicy i płatnicy
+
+        public void DodajUczestnika(Uczestnik uczestnik) { Dodaj(uczestnik, "uczestnik"); }
+
+        public void ModyfikujUczestnika(Uczestnik uczestnik) { Modyfikuj(uczestnik, "uczestnik"); }
+
+        public void PobierzUczestnika(Uczestnik uczestnik) { Pobierz(uczestnik, "v_uczestnik"); }
+
+        public void UsunUczestnika(Uczestnik uczestnik) { Usun(uczestnik, "uczestnik"); }
+
+        /// <summary>
+        /// Uczestnicy obozu (obóz o identyfikatorze 0: wszystkich obozów); symbole obozu to początki symboli (puste: dowolne).
+        /// </summary>
+        public List<Uczestnik> PobierzListeUczestnikow(Oboz oboz, string filtr, string symbol1, string symbol2, string symbol3)
+        {
+            return PobierzListe<Uczestnik>("SELECT * FROM v_uczestnik WHERE (oboz_id = @p0 OR @p0 = 0) AND concat_ws(' ', kli_nazwisko, kli_imie) ILIKE @p1"
+                + " AND oboz_symbol1 ILIKE @p2 || '%' AND oboz_symbol2 ILIKE @p3 || '%' AND oboz_symbol3 ILIKE @p4 || '%' ORDER BY kli_nazwisko, kli_imie, ucze_id",
+                oboz.ObozId, filtr, symbol1, symbol2, symbol3);
+        }
+
+        public List<Uczestnik> PobierzListeUczestnikowDoRaportu(List<Uczestnik> listaUczestnikow)
+        {
+            return PobierzListe<Uczestnik>("SELECT v.* FROM unnest(@p0) WITH ORDINALITY l(ucze_id, nr) JOIN v_uczestnik v ON v.ucze_id = l.ucze_id ORDER BY l.nr",
+                listaUczestnikow.Select(u => u.UczeId).ToArray());
+        }
+
+        public void DodajPlatnika(Platnik platnik) { Dodaj(platnik, "platnik"); }
+
+        public void ModyfikujPlatnika(Platnik platnik) { Modyfikuj(platnik, "platnik"); }
+
+        public void PobierzPlatnika(Platnik platnik) { Pobierz(platnik, "v_platnik"); }
+
+        public void UsunPlatnika(Platnik platnik) { Usun(platnik, "platnik"); }
+
+        public List<Platnik> PobierzListePlatnikow(Uczestnik uczestnik)
+        {
+            return PobierzListe<Platnik>("SELECT * FROM v_platnik WHERE ucze_id = @p0 ORDER BY plat_id", uczestnik.UczeId);
+        }
+
+        #endregion
+
+        #region Wpłaty
+
+        public void DodajWplate(Wplata wplata) { Dodaj(wplata, "wplata"); }
+
+        public void ModyfikujWplate(Wplata wplata) { Modyfikuj(wplata, "wplata"); }
+
+        public void PobierzWplate(Wplata wplata) { Pobierz(wplata, "v_wplata"); }
+
+        public void UsunWplate(Wplata wplata) { Usun(wplata, "wplata"); }
+
+        public List<Wplata> PobierzListeWplat(Uczestnik uczestnik)
+        {
+            return PobierzListe<Wplata>("SELECT * FROM v_wplata WHERE ucze_id = @p0 ORDER BY data, wpla_id", uczestnik.UczeId);
+        }
+
+        #endregion
+
+        #region Kasa: KP i KW
+
+        public void DodajKp(Kp kp) { Dodaj(kp, "kp"); }
+
+        public void ModyfikujKp(Kp kp) { Modyfikuj(kp, "kp"); }
+
+        public void PobierzKp(Kp kp) { Pobierz(kp, "v_kp"); }
+
+        public void UsunKp(Kp kp) { Usun(kp, "kp"); }
+
+        public List<Kp> PobierzListeKp(string filtr, DateTime od, DateTime @do)
+        {
+            return PobierzListe<Kp>("SELECT * FROM v_kp WHERE data BETWEEN @p1 AND @p2 AND concat_ws(' ', numer, klient_nazwa, klient_adres, tytulem) ILIKE @p0 ORDER BY data, kp_id", filtr, od, @do);
+        }
+
+        public void DodajKw(Kw kw) { Dodaj(kw, "kw"); }
+
+        public void ModyfikujKw(Kw kw) { Modyfikuj(kw, "kw"); }
+
+        public void PobierzKw(Kw kw) { Pobierz(kw, "v_kw"); }
+
+        public void UsunKw(Kw kw) { Usun(kw, "kw"); }
+
+        public List<Kw> PobierzListeKw(string filtr, DateTime od, DateTime @do)
+        {
+            return PobierzListe<Kw>("SELECT * FROM v_kw WHERE data BETWEEN @p1 AND @p2 AND concat_ws(' ', numer, klient_nazwa, klient_adres, tytulem) ILIKE @p0 ORDER BY data, kw_id", filtr, od, @do);
+        }
+
+        /// <summary>
+        /// Proponowany numer dokumentu ("kp", "kw", "faktura", "korekta") z podaną datą, według wzorców numeracji hufca.
+        /// </summary>
+        public string Numeracja(string rodzaj, DateTime data)
+        {
+            return (string)Wykonaj("SELECT numeracja(@p0, @p1::date)", rodzaj, data);
+        }
+
+        #endregion
+
+        #region Faktury
+
+        public void DodajFakture(Faktura faktura) { Dodaj(faktura, "faktura"); }
+
+        public void ModyfikujFakture(Faktura faktura) { Modyfikuj(faktura, "faktura"); }
+
+        public void PobierzFakture(Faktura faktura) { Pobierz(faktura, "v_faktura"); }
+
+        public void UsunFakture(Faktura faktura) { Usun(faktura, "faktura"); }
+
+        public List<Faktura> PobierzListeFaktur(string filtr, DateTime od, DateTime @do)
+        {
+            return PobierzListe<Faktura>("SELECT * FROM v_faktura WHERE data_wystawienia BETWEEN @p1 AND @p2 AND concat_ws(' ', numer, nabywca_nazwa, nabywca_adres, nabywca_nip) ILIKE @p0 ORDER BY data_wystawienia, fakt_id", filtr, od, @do);
+        }
+
+        /// <summary>
+        /// Zapisuje w fakturze sumy jej linii (netto, VAT, brutto) i pobiera ją z bazy.
+        /// </summary>
+        public void FakturaGenerujPodsumowanieVat(Faktura faktura)
+        {
+            Wykonaj("UPDATE faktura SET (netto, brutto, vat) = (SELECT COALESCE(sum(netto), 0), COALESCE(sum(brutto), 0), COALESCE(sum(vat), 0) FROM faktura_linia WHERE fakt_id = @p0) WHERE fakt_id = @p0", faktura.FaktId);
+            PobierzFakture(faktura);
+        }
+
+        public List<FakturaVat> PobierzListePodsumowanVat(Faktura faktura)
+        {
+            return PobierzListe<FakturaVat>("SELECT * FROM v_faktura_vat WHERE fakt_id = @p0 ORDER BY vat_procent", faktura.FaktId);
+        }
+
+        public void DodajLinieFaktury(FakturaLinia fakturaLinia) { Dodaj(fakturaLinia, "faktura_linia"); }
+
+        public void ModyfikujLinieFaktury(FakturaLinia fakturaLinia) { Modyfikuj(fakturaLinia, "faktura_linia"); }
+
+        public void PobierzLinieFaktury(FakturaLinia fakturaLinia) { Pobierz(fakturaLinia, "v_faktura_linia"); }
+
+        public void UsunLinieFaktury(FakturaLinia fakturaLinia) { Usun(fakturaLinia, "faktura_linia"); }
+
+        public List<FakturaLinia> PobierzListeLiniiFaktury(Faktura faktura)
+        {
+            return PobierzListe<FakturaLinia>("SELECT * FROM v_faktura_linia WHERE fakt_id = @p0 ORDER BY lp, fali_id", faktura.FaktId);
+        }
+
+        #endregion
+
+        #region Podpowiedzi
+
+        public List<Podpowiedz> PobierzListePodpowiedziNazwaObozu() { return PobierzListePodpowiedzi("nazwa", "oboz"); }
+
+        public List<Podpowiedz> PobierzListePodpowiedziMiejscowoscObozu() { return PobierzListePodpowiedzi("miejscowosc", "oboz"); }
+
+        public List<Podpowiedz> PobierzListePodpowiedziPkwiu() { return PobierzListePodpowiedzi("pkwiu", "faktura_linia"); }
+
+        /// <summary>
+        /// Różne niepuste wartości kolumny, już wpisane, w porządku alfabetycznym.
+        /// </summary>
+        private List<Podpowiedz> PobierzListePodpowiedzi(string kolumna, string tabela)
+        {
+            return PobierzListe<Podpowiedz>("SELECT row_number() OVER (ORDER BY nazwa) AS podp_id, nazwa FROM (SELECT DISTINCT " + kolumna + " AS nazwa FROM " + tabela + " WHERE " + kolumna + " <> '') t ORDER BY nazwa");
+        }
+
+        #endregion
+
         #region Wiersze jako XML
 
         private static NpgsqlConnection Polacz(string connectionString)
@@ -245,7 +492,14 @@ namespace DRANEREL.Infrastructure
 
         private void Usun(BusinessObject obj, string tabela)
         {
-            Wykonaj("DELETE FROM " + tabela + " WHERE " + Kolumny(tabela)[0][0] + " = @p0", obj.Id);
+            try
+            {
+                Wykonaj("DELETE FROM " + tabela + " WHERE " + Kolumny(tabela)[0][0] + " = @p0", obj.Id);
+            }
+            catch (PostgresException ex) when (ex.SqlState == "23503")
+            {
+                throw new Exception("Nie można usunąć, bo są z tym powiązane inne dane (" + ex.TableName + ").", ex);
+            }
         }
 
         /// <summary>

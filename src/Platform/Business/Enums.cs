@@ -12,7 +12,8 @@ namespace DRANEREL.Business
     {
         odroczona,
         gotówka,
-        przelew
+        przelew,
+        Puste
     }
 
     public enum UczestnikStanOplat
