@@ -173,7 +173,8 @@ namespace DRANEREL.Infrastructure
         #region Tabele
 
         /// <summary>
-        /// Wiersz tabeli z pierwszym niewypełnionym polem nazwa powtórzony tak, by był ilosc razy (ilosc &lt;= 1: bez zmian)
+        /// Wiersz tabeli z pierwszym niewypełnionym polem nazwa powtórzony tak, by tabela miała ilosc wierszy z tym polem
+        /// (wiersz sumy w szablonie się liczy; wierszy nie ubywa)
         /// </summary>
         public void SetTableRowCount(string nazwa, int ilosc)
         {
@@ -181,7 +182,7 @@ namespace DRANEREL.Infrastructure
             XElement wiersz = t == null ? null : t.Ancestors(W + "tr").FirstOrDefault();
             if (wiersz == null)
                 return;
-            for (int i = 1; i < ilosc; i++)
+            for (int i = wiersz.Parent.Elements(W + "tr").Count(w => w.Descendants(W + "t").Any(e => e.Value == t.Value)); i < ilosc; i++)
                 wiersz.AddAfterSelf(new XElement(wiersz));
         }
 
