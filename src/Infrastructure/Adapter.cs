@@ -333,6 +333,186 @@ namespace DRANEREL.Infrastructure
 
         #endregion
 
+        #region Instruktorzy
+
+        public void DodajInstruktora(Instruktor instruktor) { Dodaj(instruktor, "instruktor"); }
+
+        public void ModyfikujInstruktora(Instruktor instruktor) { Modyfikuj(instruktor, "instruktor"); }
+
+        public void PobierzInstruktora(Instruktor instruktor) { Pobierz(instruktor, "v_instruktor"); }
+
+        public void UsunInstruktora(Instruktor instruktor) { Usun(instruktor, "instruktor"); }
+
+        /// <summary>
+        /// Instruktorzy z archiwum albo spoza niego, bez zdjęć.
+        /// </summary>
+        public List<Instruktor> PobierzListeInstruktorow(string filtr, bool archiwum)
+        {
+            return PobierzListe<Instruktor>("SELECT * FROM v_instruktor_lista WHERE archiwum = @p1 AND concat_ws(' ', kli_nazwisko, kli_imie, stopien) ILIKE @p0 ORDER BY kli_nazwisko, kli_imie, inst_id", filtr, archiwum);
+        }
+
+        public void DodajStopienInstruktora(InstruktorStopien instruktorStopien) { Dodaj(instruktorStopien, "instruktor_stopien"); }
+
+        public void ModyfikujStopienInstruktora(InstruktorStopien instruktorStopien) { Modyfikuj(instruktorStopien, "instruktor_stopien"); }
+
+        public void PobierzStopienInstruktora(InstruktorStopien instruktorStopien) { Pobierz(instruktorStopien, "instruktor_stopien"); }
+
+        public void UsunStopienInstruktora(InstruktorStopien instruktorStopien) { Usun(instruktorStopien, "instruktor_stopien"); }
+
+        public List<InstruktorStopien> PobierzListeStopniInstruktora(Instruktor instruktor)
+        {
+            return PobierzListe<InstruktorStopien>("SELECT * FROM instruktor_stopien WHERE inst_id = @p0 ORDER BY data, isto_id", instruktor.InstId);
+        }
+
+        public void DodajFunkcjeInstruktora(InstruktorFunkcja instruktorFunkcja) { Dodaj(instruktorFunkcja, "instruktor_funkcja"); }
+
+        public void ModyfikujFunkcjeInstruktora(InstruktorFunkcja instruktorFunkcja) { Modyfikuj(instruktorFunkcja, "instruktor_funkcja"); }
+
+        public void PobierzFunkcjeInstruktora(InstruktorFunkcja instruktorFunkcja) { Pobierz(instruktorFunkcja, "instruktor_funkcja"); }
+
+        public void UsunFunkcjeInstruktora(InstruktorFunkcja instruktorFunkcja) { Usun(instruktorFunkcja, "instruktor_funkcja"); }
+
+        public List<InstruktorFunkcja> PobierzListeFunkcjiInstruktora(Instruktor instruktor)
+        {
+            return PobierzListe<InstruktorFunkcja>("SELECT * FROM instruktor_funkcja WHERE inst_id = @p0 ORDER BY mianowanie_data, infu_id", instruktor.InstId);
+        }
+
+        public void DodajOdznaczenieInstruktora(InstruktorOdznaczenie instruktorOdznaczenie) { Dodaj(instruktorOdznaczenie, "instruktor_odznaczenie"); }
+
+        public void ModyfikujOdznaczenieInstruktora(InstruktorOdznaczenie instruktorOdznaczenie) { Modyfikuj(instruktorOdznaczenie, "instruktor_odznaczenie"); }
+
+        public void PobierzOdznaczenieInstruktora(InstruktorOdznaczenie instruktorOdznaczenie) { Pobierz(instruktorOdznaczenie, "instruktor_odznaczenie"); }
+
+        public void UsunOdznaczenieInstruktora(InstruktorOdznaczenie instruktorOdznaczenie) { Usun(instruktorOdznaczenie, "instruktor_odznaczenie"); }
+
+        public List<InstruktorOdznaczenie> PobierzListeOdznaczenInstruktora(Instruktor instruktor)
+        {
+            return PobierzListe<InstruktorOdznaczenie>("SELECT * FROM instruktor_odznaczenie WHERE inst_id = @p0 ORDER BY data, inod_id", instruktor.InstId);
+        }
+
+        public void DodajUprawnienieInstruktora(InstruktorUprawnienie instruktorUprawnienie) { Dodaj(instruktorUprawnienie, "instruktor_uprawnienie"); }
+
+        public void ModyfikujUprawnienieInstruktora(InstruktorUprawnienie instruktorUprawnienie) { Modyfikuj(instruktorUprawnienie, "instruktor_uprawnienie"); }
+
+        public void PobierzUprawnienieInstruktora(InstruktorUprawnienie instruktorUprawnienie) { Pobierz(instruktorUprawnienie, "instruktor_uprawnienie"); }
+
+        public void UsunUprawnienieInstruktora(InstruktorUprawnienie instruktorUprawnienie) { Usun(instruktorUprawnienie, "instruktor_uprawnienie"); }
+
+        public List<InstruktorUprawnienie> PobierzListeUprawnienInstruktora(Instruktor instruktor)
+        {
+            return PobierzListe<InstruktorUprawnienie>("SELECT * FROM instruktor_uprawnienie WHERE inst_id = @p0 ORDER BY data, inup_id", instruktor.InstId);
+        }
+
+        public void DodajSkladkeInstruktora(InstruktorSkladka instruktorSkladka) { Dodaj(instruktorSkladka, "instruktor_skladka"); }
+
+        public void ModyfikujSkladkeInstruktora(InstruktorSkladka instruktorSkladka) { Modyfikuj(instruktorSkladka, "instruktor_skladka"); }
+
+        public void PobierzSkladkeInstruktora(InstruktorSkladka instruktorSkladka) { Pobierz(instruktorSkladka, "instruktor_skladka"); }
+
+        public void UsunSkladkeInstruktora(InstruktorSkladka instruktorSkladka) { Usun(instruktorSkladka, "instruktor_skladka"); }
+
+        public void DodajWplateInstruktora(WplataInstruktora wplataInstruktora) { Dodaj(wplataInstruktora, "wplata_instruktora"); }
+
+        public void ModyfikujWplateInstruktora(WplataInstruktora wplataInstruktora) { Modyfikuj(wplataInstruktora, "wplata_instruktora"); }
+
+        public void PobierzWplateInstruktora(WplataInstruktora wplataInstruktora) { Pobierz(wplataInstruktora, "v_wplata_instruktora"); }
+
+        public void UsunWplateInstruktora(WplataInstruktora wplataInstruktora) { Usun(wplataInstruktora, "wplata_instruktora"); }
+
+        public List<WplataInstruktora> PobierzListeWplatInstruktora(Instruktor instruktor)
+        {
+            return PobierzListe<WplataInstruktora>("SELECT * FROM v_wplata_instruktora WHERE inst_id = @p0 ORDER BY data, wpin_id", instruktor.InstId);
+        }
+
+        #endregion
+
+        #region Inwentaryzacja
+
+        public void InwentaryzacjaKontoDodaj(InwentaryzacjaKonto inwentaryzacjaKonto) { Dodaj(inwentaryzacjaKonto, "inwentaryzacja_konto"); }
+
+        public void InwentaryzacjaKontoModyfikuj(InwentaryzacjaKonto inwentaryzacjaKonto) { Modyfikuj(inwentaryzacjaKonto, "inwentaryzacja_konto"); }
+
+        public void InwentaryzacjaKontoPobierz(InwentaryzacjaKonto inwentaryzacjaKonto) { Pobierz(inwentaryzacjaKonto, "v_inwentaryzacja_konto"); }
+
+        public void InwentaryzacjaKontoUsun(InwentaryzacjaKonto inwentaryzacjaKonto) { Usun(inwentaryzacjaKonto, "inwentaryzacja_konto"); }
+
+        public List<InwentaryzacjaKonto> InwentaryzacjaKontoLista(string filtr)
+        {
+            return PobierzListe<InwentaryzacjaKonto>("SELECT * FROM v_inwentaryzacja_konto WHERE concat_ws(' ', numer, opis) ILIKE @p0 ORDER BY numer", filtr);
+        }
+
+        public void InwentaryzacjaSymbolDodaj(InwentaryzacjaSymbol inwentaryzacjaSymbol) { Dodaj(inwentaryzacjaSymbol, "inwentaryzacja_symbol"); }
+
+        public void InwentaryzacjaSymbolModyfikuj(InwentaryzacjaSymbol inwentaryzacjaSymbol) { Modyfikuj(inwentaryzacjaSymbol, "inwentaryzacja_symbol"); }
+
+        public void InwentaryzacjaSymbolPobierz(InwentaryzacjaSymbol inwentaryzacjaSymbol) { Pobierz(inwentaryzacjaSymbol, "v_inwentaryzacja_symbol"); }
+
+        public void InwentaryzacjaSymbolUsun(InwentaryzacjaSymbol inwentaryzacjaSymbol) { Usun(inwentaryzacjaSymbol, "inwentaryzacja_symbol"); }
+
+        /// <summary>
+        /// Symbole konta (konto o identyfikatorze 0: wszystkich kont).
+        /// </summary>
+        public List<InwentaryzacjaSymbol> InwentaryzacjaSymbolLista(InwentaryzacjaKonto konto, string filtr)
+        {
+            return PobierzListe<InwentaryzacjaSymbol>("SELECT * FROM v_inwentaryzacja_symbol WHERE (inko_id = @p0 OR @p0 = 0) AND concat_ws(' ', symbol, nazwa) ILIKE @p1 ORDER BY symbol, insy_id", konto.InkoId, filtr);
+        }
+
+        public void InwentaryzacjaMiejsceDodaj(InwentaryzacjaMiejsce inwentaryzacjaMiejsce) { Dodaj(inwentaryzacjaMiejsce, "inwentaryzacja_miejsce"); }
+
+        public void InwentaryzacjaMiejsceModyfikuj(InwentaryzacjaMiejsce inwentaryzacjaMiejsce) { Modyfikuj(inwentaryzacjaMiejsce, "inwentaryzacja_miejsce"); }
+
+        public void InwentaryzacjaMiejscePobierz(InwentaryzacjaMiejsce inwentaryzacjaMiejsce) { Pobierz(inwentaryzacjaMiejsce, "inwentaryzacja_miejsce"); }
+
+        public void InwentaryzacjaMiejsceUsun(InwentaryzacjaMiejsce inwentaryzacjaMiejsce) { Usun(inwentaryzacjaMiejsce, "inwentaryzacja_miejsce"); }
+
+        public List<InwentaryzacjaMiejsce> InwentaryzacjaMiejsceLista(string filtr)
+        {
+            return PobierzListe<InwentaryzacjaMiejsce>("SELECT * FROM inwentaryzacja_miejsce WHERE concat_ws(' ', nazwa, adres) ILIKE @p0 ORDER BY nazwa", filtr);
+        }
+
+        /// <summary>
+        /// Dodaje operację (numer nadaje baza: kolejny w księdze konta) i pobiera ją z bazy.
+        /// </summary>
+        public void InwentaryzacjaOperacjaDodaj(InwentaryzacjaOperacja inwentaryzacjaOperacja)
+        {
+            Dodaj(inwentaryzacjaOperacja, "inwentaryzacja_operacja");
+            InwentaryzacjaOperacjaPobierz(inwentaryzacjaOperacja);
+        }
+
+        public void InwentaryzacjaOperacjaModyfikuj(InwentaryzacjaOperacja inwentaryzacjaOperacja)
+        {
+            Modyfikuj(inwentaryzacjaOperacja, "inwentaryzacja_operacja");
+            InwentaryzacjaOperacjaPobierz(inwentaryzacjaOperacja);
+        }
+
+        public void InwentaryzacjaOperacjaPobierz(InwentaryzacjaOperacja inwentaryzacjaOperacja) { Pobierz(inwentaryzacjaOperacja, "v_inwentaryzacja_operacja"); }
+
+        public void InwentaryzacjaOperacjaUsun(InwentaryzacjaOperacja inwentaryzacjaOperacja) { Usun(inwentaryzacjaOperacja, "inwentaryzacja_operacja"); }
+
+        /// <summary>
+        /// Operacje księgi; konto, symbol i miejsce o identyfikatorze 0 nie zawężają listy.
+        /// Zlikwidowane (o aktualnym stanie 0) tylko, gdy pokazZlikwidowane.
+        /// </summary>
+        public List<InwentaryzacjaOperacja> InwentaryzacjaOperacjaLista(InwentaryzacjaKonto konto, InwentaryzacjaSymbol symbol, InwentaryzacjaMiejsce miejsce, string filtr, bool pokazZlikwidowane)
+        {
+            return PobierzListe<InwentaryzacjaOperacja>("SELECT * FROM v_inwentaryzacja_operacja WHERE (insy_inko_id = @p0 OR @p0 = 0) AND (insy_id = @p1 OR @p1 = 0) AND (inmi_id = @p2 OR @p2 = 0)"
+                + " AND (@p4 OR stan_aktualny <> 0) AND concat_ws(' ', numer, insy_symbol, insy_nazwa, numer_fabryczny, symbol_i_nr_dowodu, inmi_nazwa, uwagi) ILIKE @p3 ORDER BY insy_inko_numer, numer, inop_id",
+                konto.InkoId, symbol.InsyId, miejsce.InmiId, filtr, pokazZlikwidowane);
+        }
+
+        /// <summary>
+        /// Przenosi ilość przychodu do innego miejsca (funkcja bazy inwentaryzacja_przeniesienie, w jednej transakcji);
+        /// obiekt staje się nowym przychodem w nowym miejscu.
+        /// </summary>
+        public void InwentaryzacjaOperacjaPrzeniesienie(InwentaryzacjaOperacja inwentaryzacjaOperacja)
+        {
+            inwentaryzacjaOperacja.InopId = Convert.ToInt32(Wykonaj("SELECT inwentaryzacja_przeniesienie(@p0, @p1, @p2::date, @p3, @p4)", inwentaryzacjaOperacja.InopId,
+                inwentaryzacjaOperacja.InmiId, inwentaryzacjaOperacja.Data, inwentaryzacjaOperacja.Ilosc, inwentaryzacjaOperacja.Uwagi));
+            InwentaryzacjaOperacjaPobierz(inwentaryzacjaOperacja);
+        }
+
+        #endregion
+
         #region Podpowiedzi
 
         public List<Podpowiedz> PobierzListePodpowiedziNazwaObozu() { return PobierzListePodpowiedzi("nazwa", "oboz"); }

@@ -280,3 +280,167 @@ BEGIN
     WHERE numer ~ wyrazenie;
   RETURN replace(wzorzec, '[NR]', nr::text);
 END $$;
+
+-- ===== Instruktorzy =====
+-- Daty 1900-01-01 (Utils.MinDate) znaczą "brak daty"; skladki_do = 1900-01-01: składki nigdy nie opłacone.
+CREATE TABLE instruktor (
+  inst_id serial PRIMARY KEY,
+  kli_id int NOT NULL REFERENCES klient,
+  nazwisko_panienskie text NOT NULL DEFAULT '',
+  stopien text NOT NULL DEFAULT '',
+  gg text NOT NULL DEFAULT '',
+  skype text NOT NULL DEFAULT '',
+  legitymacja text NOT NULL DEFAULT '',
+  legitymacja_wydana_przez text NOT NULL DEFAULT '',
+  miejsce_zobowiazania text NOT NULL DEFAULT '',
+  imiona_rodzicow text NOT NULL DEFAULT '',
+  wyksztalcenie text NOT NULL DEFAULT '',
+  zawod text NOT NULL DEFAULT '',
+  miejsce_pracy text NOT NULL DEFAULT '',
+  dowod_osobisty text NOT NULL DEFAULT '',
+  miejsce_urodzenia text NOT NULL DEFAULT '',
+  data_legitymacji date NOT NULL DEFAULT '1900-01-01',
+  data_wstapienia date NOT NULL DEFAULT '1900-01-01',
+  data_zobowiazania date NOT NULL DEFAULT '1900-01-01',
+  zdjecie bytea,                             -- PNG
+  skladki_do date NOT NULL DEFAULT '1900-01-01',
+  archiwum boolean NOT NULL DEFAULT false);
+-- Instruktor bez zdjęcia (listy). Składki zaległe = pełne miesiące od dnia, do którego są opłacone, do dziś
+-- × miesięczna składka hufca; kto nigdy nie płacił, zalega od dnia wstąpienia, a bez tej daty nie zalega (0).
+CREATE VIEW v_instruktor_lista AS SELECT i.inst_id, k.*, i.nazwisko_panienskie, i.stopien, i.gg, i.skype, i.legitymacja,
+  i.legitymacja_wydana_przez, i.miejsce_zobowiazania, i.imiona_rodzicow, i.wyksztalcenie, i.zawod, i.miejsce_pracy,
+  i.dowod_osobisty, i.miejsce_urodzenia, i.data_legitymacji, i.data_wstapienia, i.data_zobowiazania, i.skladki_do, i.archiwum,
+  (SELECT CASE WHEN od > '1900-01-01' THEN greatest(0, extract(year FROM age(current_date, od)) * 12 + extract(month FROM age(current_date, od)))
+     * h.instruktor_kwota_skladki_mies ELSE 0 END
+     FROM hufiec h, (VALUES (CASE WHEN i.skladki_do > '1900-01-01' THEN i.skladki_do ELSE i.data_wstapienia END)) d(od)) AS skladki_zalegle
+  FROM instruktor i JOIN klient_kli k ON k.kli_id = i.kli_id;
+CREATE VIEW v_instruktor AS SELECT l.*, i.zdjecie FROM v_instruktor_lista l JOIN instruktor i ON i.inst_id = l.inst_id;
+
+CREATE TABLE instruktor_stopien (
+  isto_id serial PRIMARY KEY,
+  inst_id int NOT NULL REFERENCES instruktor ON DELETE CASCADE,
+  nazwa text NOT NULL DEFAULT '',
+  rozkaz text NOT NULL DEFAULT '',
+  data date NOT NULL DEFAULT '1900-01-01');
+
+CREATE TABLE instruktor_funkcja (
+  infu_id serial PRIMARY KEY,
+  inst_id int NOT NULL REFERENCES instruktor ON DELETE CASCADE,
+  nazwa text NOT NULL DEFAULT '',
+  mianowanie_rozkaz text NOT NULL DEFAULT '',
+  mianowanie_data date NOT NULL DEFAULT '1900-01-01',
+  zwolnienie_rozkaz text NOT NULL DEFAULT '',
+  zwolnienie_data date NOT NULL DEFAULT '1900-01-01');   -- 1900-01-01: nie zwolniony
+
+CREATE TABLE instruktor_odznaczenie (
+  inod_id serial PRIMARY KEY,
+  inst_id int NOT NULL REFERENCES instruktor ON DELETE CASCADE,
+  nazwa text NOT NULL DEFAULT '',
+  rozkaz text NOT NULL DEFAULT '',
+  data date NOT NULL DEFAULT '1900-01-01');
+
+CREATE TABLE instruktor_uprawnienie (
+  inup_id serial PRIMARY KEY,
+  inst_id int NOT NULL REFERENCES instruktor ON DELETE CASCADE,
+  nazwa text NOT NULL DEFAULT '',
+  numer_zaswiadczenia text NOT NULL DEFAULT '',
+  data date NOT NULL DEFAULT '1900-01-01',
+  wydane_przez text NOT NULL DEFAULT '');
+
+CREATE TABLE instruktor_skladka (
+  insk_id serial PRIMARY KEY,
+  inst_id int NOT NULL REFERENCES instruktor ON DELETE CASCADE,
+  data date NOT NULL DEFAULT '1900-01-01',
+  kwota numeric(14,2) NOT NULL DEFAULT 0,
+  oplacone_do date NOT NULL DEFAULT '1900-01-01');
+
+CREATE TABLE wplata_instruktora (
+  wpin_id serial PRIMARY KEY,
+  inst_id int NOT NULL REFERENCES instruktor,
+  data date NOT NULL DEFAULT '1900-01-01',
+  kwota numeric(14,2) NOT NULL DEFAULT 0,    -- ujemna: wypłata (zwrot)
+  numer_przelewu text NOT NULL DEFAULT '',
+  kp_id int REFERENCES kp ON DELETE SET NULL,
+  kw_id int REFERENCES kw ON DELETE SET NULL);
+CREATE VIEW v_wplata_instruktora AS SELECT w.*, COALESCE(kp.numer, '') AS kp_numer, COALESCE(kw.numer, '') AS kw_numer
+  FROM wplata_instruktora w LEFT JOIN kp ON kp.kp_id = w.kp_id LEFT JOIN kw ON kw.kw_id = w.kw_id;
+
+-- ===== Inwentaryzacja: konta (księgi inwentarzowe), symbole, miejsca, operacje =====
+CREATE TABLE inwentaryzacja_konto (
+  inko_id serial PRIMARY KEY,
+  numer text NOT NULL DEFAULT '',
+  opis text NOT NULL DEFAULT '');
+
+CREATE TABLE inwentaryzacja_symbol (
+  insy_id serial PRIMARY KEY,
+  inko_id int NOT NULL REFERENCES inwentaryzacja_konto,
+  symbol text NOT NULL DEFAULT '',
+  nazwa text NOT NULL DEFAULT '');
+
+CREATE TABLE inwentaryzacja_miejsce (
+  inmi_id serial PRIMARY KEY,
+  nazwa text NOT NULL DEFAULT '',
+  adres text NOT NULL DEFAULT '');
+
+-- Przychód (przychodowa) zwiększa stan, rozchód zmniejsza stan przychodu, z którego wydaje (przychod_inop_id).
+CREATE TABLE inwentaryzacja_operacja (
+  inop_id serial PRIMARY KEY,
+  insy_id int NOT NULL REFERENCES inwentaryzacja_symbol,
+  inmi_id int NOT NULL REFERENCES inwentaryzacja_miejsce,
+  jemi_id int NOT NULL REFERENCES jednostka_miary,
+  numer int NOT NULL DEFAULT 0,              -- nadawany przy dodaniu, zob. inwentaryzacja_operacja_numer
+  data date NOT NULL DEFAULT '1900-01-01',
+  cena_jednostkowa numeric(14,2) NOT NULL DEFAULT 0,
+  ilosc int NOT NULL DEFAULT 0,
+  symbol_i_nr_dowodu text NOT NULL DEFAULT '',
+  numer_fabryczny text NOT NULL DEFAULT '',
+  przychodowa boolean NOT NULL DEFAULT true,
+  przychod_inop_id int REFERENCES inwentaryzacja_operacja,   -- NULL w przychodzie
+  uwagi text NOT NULL DEFAULT '');
+
+-- Numer dodawanej operacji: kolejny w księdze (koncie) jej symbolu
+CREATE FUNCTION inwentaryzacja_operacja_numer() RETURNS trigger LANGUAGE plpgsql AS $$
+DECLARE
+  konto int := (SELECT inko_id FROM inwentaryzacja_symbol WHERE insy_id = NEW.insy_id);
+BEGIN
+  PERFORM FROM inwentaryzacja_konto WHERE inko_id = konto FOR UPDATE;   -- jeden numer naraz w księdze
+  NEW.numer := (SELECT COALESCE(max(o.numer), 0) + 1 FROM inwentaryzacja_operacja o JOIN inwentaryzacja_symbol s ON s.insy_id = o.insy_id
+    WHERE s.inko_id = konto);
+  RETURN NEW;
+END $$;
+CREATE TRIGGER numer BEFORE INSERT ON inwentaryzacja_operacja FOR EACH ROW EXECUTE FUNCTION inwentaryzacja_operacja_numer();
+
+-- Przeniesienie ilości ($4) z przychodu $1 do miejsca $2 z datą $3 i uwagami $5: rozchód z tego przychodu w jego miejscu
+-- i nowy przychód (jak przyjęcie z zewnątrz) w nowym miejscu, w jednej transakcji; zwraca identyfikator nowego przychodu.
+CREATE FUNCTION inwentaryzacja_przeniesienie(int, int, date, int, text) RETURNS int LANGUAGE sql AS $$
+  INSERT INTO inwentaryzacja_operacja (insy_id, inmi_id, jemi_id, data, cena_jednostkowa, ilosc, symbol_i_nr_dowodu, numer_fabryczny, przychodowa, przychod_inop_id, uwagi)
+    SELECT insy_id, inmi_id, jemi_id, $3, cena_jednostkowa, $4, symbol_i_nr_dowodu, numer_fabryczny, false, inop_id, $5 FROM inwentaryzacja_operacja WHERE inop_id = $1;
+  INSERT INTO inwentaryzacja_operacja (insy_id, inmi_id, jemi_id, data, cena_jednostkowa, ilosc, symbol_i_nr_dowodu, numer_fabryczny, przychodowa, uwagi)
+    SELECT insy_id, $2, jemi_id, $3, cena_jednostkowa, $4, symbol_i_nr_dowodu, numer_fabryczny, true, $5 FROM inwentaryzacja_operacja WHERE inop_id = $1
+    RETURNING inop_id;
+$$;
+
+-- Stan symbolu (ilość) i jego wartość: przychody minus rozchody; wartość konta: suma wartości jego symboli
+CREATE VIEW v_inwentaryzacja_symbol AS SELECT s.*, k.numer AS inko_numer, k.opis AS inko_opis,
+  COALESCE(sum(o.ilosc_zn), 0) AS stan, COALESCE(sum(o.ilosc_zn * o.cena_jednostkowa), 0) AS wartosc
+  FROM inwentaryzacja_symbol s JOIN inwentaryzacja_konto k ON k.inko_id = s.inko_id
+  LEFT JOIN (SELECT insy_id, cena_jednostkowa, CASE WHEN przychodowa THEN ilosc ELSE -ilosc END AS ilosc_zn FROM inwentaryzacja_operacja) o ON o.insy_id = s.insy_id
+  GROUP BY s.insy_id, k.inko_id;
+CREATE VIEW v_inwentaryzacja_konto AS SELECT k.*,
+  (SELECT COALESCE(sum(s.wartosc), 0) FROM v_inwentaryzacja_symbol s WHERE s.inko_id = k.inko_id) AS wartosc
+  FROM inwentaryzacja_konto k;
+
+-- Operacja: stan aktualny przychodu = jego ilość minus jego rozchody (rozchód pokazuje stan swojego przychodu);
+-- stany po operacji narastają w księdze konta według numerów, liczone przed zawężeniem listy.
+CREATE VIEW v_inwentaryzacja_operacja AS SELECT o.inop_id, o.insy_id, s.symbol AS insy_symbol, s.nazwa AS insy_nazwa,
+  s.inko_id AS insy_inko_id, k.numer AS insy_inko_numer, o.inmi_id, m.nazwa AS inmi_nazwa, o.jemi_id, j.skrot AS jemi_skrot,
+  o.numer, o.data, o.cena_jednostkowa, o.ilosc,
+  COALESCE(p.ilosc, o.ilosc) - (SELECT COALESCE(sum(r.ilosc), 0) FROM inwentaryzacja_operacja r
+    WHERE r.przychod_inop_id = COALESCE(o.przychod_inop_id, o.inop_id)) AS stan_aktualny,
+  o.symbol_i_nr_dowodu, o.numer_fabryczny, o.przychodowa, o.przychod_inop_id, p.numer AS przychod_numer, o.uwagi,
+  sum(CASE WHEN o.przychodowa THEN o.ilosc ELSE -o.ilosc END) OVER w AS ilosc_stan_po_operacji,
+  sum(CASE WHEN o.przychodowa THEN o.ilosc ELSE -o.ilosc END * o.cena_jednostkowa) OVER w AS wartosc_stan_po_operacji
+  FROM inwentaryzacja_operacja o JOIN inwentaryzacja_symbol s ON s.insy_id = o.insy_id
+  JOIN inwentaryzacja_konto k ON k.inko_id = s.inko_id JOIN inwentaryzacja_miejsce m ON m.inmi_id = o.inmi_id
+  JOIN jednostka_miary j ON j.jemi_id = o.jemi_id LEFT JOIN inwentaryzacja_operacja p ON p.inop_id = o.przychod_inop_id
+  WINDOW w AS (PARTITION BY s.inko_id ORDER BY o.numer, o.inop_id);
