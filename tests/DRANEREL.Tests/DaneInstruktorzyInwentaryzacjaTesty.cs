@@ -16,7 +16,7 @@ namespace DRANEREL.Tests
     {
         private static Adapter Adapter { get { return Controller.Instance.Adapter; } }
 
-        private static Instruktor NowyInstruktor(string nazwisko, DateTime skladkiDo)
+        internal static Instruktor NowyInstruktor(string nazwisko, DateTime skladkiDo)
         {
             Instruktor instruktor = new Instruktor { Stopien = "phm.", SkladkiDo = skladkiDo, DataWstapienia = Utils.MinDate };
             instruktor.Klient.Nazwisko = nazwisko;
@@ -29,7 +29,7 @@ namespace DRANEREL.Tests
         /// <summary>
         /// Konto z symbolem i miejscem oraz przychód ilości sztuk po cenie w tym miejscu.
         /// </summary>
-        private static InwentaryzacjaOperacja NowyPrzychod(string nazwa, int ilosc, decimal cena)
+        internal static InwentaryzacjaOperacja NowyPrzychod(string nazwa, int ilosc, decimal cena)
         {
             InwentaryzacjaKonto konto = new InwentaryzacjaKonto { Numer = "K-" + nazwa, Opis = "Konto " + nazwa };
             konto.SaveToDB();

@@ -23,7 +23,7 @@ namespace DRANEREL.Tests
             public void Notify(Notification notification) { Powiadomienia.Add(notification); }
         }
 
-        private static Oboz NowyOboz(string symbol, bool aktywnySezon, double cena = 1000)
+        internal static Oboz NowyOboz(string symbol, bool aktywnySezon, double cena = 1000)
         {
             Sezon sezon = new Sezon { Nazwa = "Sezon " + symbol, Aktywny = aktywnySezon };
             sezon.SaveToDB();
@@ -35,7 +35,7 @@ namespace DRANEREL.Tests
             return oboz;
         }
 
-        private static Uczestnik NowyUczestnik(Oboz oboz, string nazwisko, double cena)
+        internal static Uczestnik NowyUczestnik(Oboz oboz, string nazwisko, double cena)
         {
             Uczestnik uczestnik = new Uczestnik { Oboz = oboz.GetCopy(), CenaObozu = cena };
             uczestnik.Klient.Nazwisko = nazwisko;
@@ -45,7 +45,7 @@ namespace DRANEREL.Tests
             return uczestnik;
         }
 
-        private static Platnik NowyPlatnik(Uczestnik uczestnik, string nazwisko, PlatnikTyp typ, double kwota)
+        internal static Platnik NowyPlatnik(Uczestnik uczestnik, string nazwisko, PlatnikTyp typ, double kwota)
         {
             Platnik platnik = new Platnik { Uczestnik = uczestnik.GetCopy(), PlatnikTyp = typ, Kwota = kwota };
             platnik.Klient.Nazwisko = nazwisko;
