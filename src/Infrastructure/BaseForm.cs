@@ -55,6 +55,10 @@ namespace DRANEREL.Infrastructure
                 if (control is ToolStrip)
                 {
                     ((ToolStrip)control).ItemClicked += new ToolStripItemClickedEventHandler(toolStrip_ItemClicked);
+                    foreach (ToolStripItem item in ((ToolStrip)control).Items)
+                    {
+                        item.Click += new EventHandler(toolStripItem_Click);
+                    }
                 }
                 DodajKontrolki(control);
             }
@@ -68,6 +72,13 @@ namespace DRANEREL.Infrastructure
         private void toolStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
             ostatnioKlikniety = e.ClickedItem;
+        }
+
+        // Obsługa kliknięcia zakończona (ta subskrypcja jest po subskrypcjach formularza): zamknięcie okna później,
+        // np. krzyżykiem po nieudanym zapisie, znowu pyta o zapis.
+        private void toolStripItem_Click(object sender, EventArgs e)
+        {
+            ostatnioKlikniety = null;
         }
 
         /// <summary>
@@ -85,7 +96,8 @@ namespace DRANEREL.Infrastructure
                 Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
             {
                 case DialogResult.Yes:
-                    BeginInvoke((MethodInvoker)saveButton.PerformClick);
+                    // PerformClick w Mono nie zgłasza ToolStrip.ItemClicked, więc przycisk jest zapamiętywany tutaj
+                    BeginInvoke((MethodInvoker)delegate { ostatnioKlikniety = saveButton; saveButton.PerformClick(); });
                     return true;
                 case DialogResult.No:
                     return false;

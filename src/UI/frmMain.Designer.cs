@@ -32,7 +32,13 @@ namespace DRANEREL.UI
             this.tsmiProgram = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiZmienHaslo = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiZakoncz = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiKartoteki = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiKlienci = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiUstawienia = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiDaneHufca = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiStawkiVat = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiJednostkiMiar = new System.Windows.Forms.ToolStripMenuItem();
+            this.tssUzytkownicy = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiUzytkownicy = new System.Windows.Forms.ToolStripMenuItem();
             this.ssStatus = new System.Windows.Forms.StatusStrip();
             this.tsslUzytkownik = new System.Windows.Forms.ToolStripStatusLabel();
@@ -45,6 +51,7 @@ namespace DRANEREL.UI
             // 
             this.msMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiProgram,
+            this.tsmiKartoteki,
             this.tsmiUstawienia});
             this.msMenu.Location = new System.Drawing.Point(0, 0);
             this.msMenu.Name = "msMenu";
@@ -71,12 +78,55 @@ namespace DRANEREL.UI
             this.tsmiZakoncz.Text = "&Zakończ";
             this.tsmiZakoncz.Click += new System.EventHandler(this.tsmiZakoncz_Click);
             // 
+            // tsmiKartoteki
+            // 
+            this.tsmiKartoteki.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiKlienci});
+            this.tsmiKartoteki.Name = "tsmiKartoteki";
+            this.tsmiKartoteki.Text = "&Kartoteki";
+            // 
+            // tsmiKlienci
+            // 
+            this.tsmiKlienci.Image = global::DRANEREL.Properties.Resources.clients16;
+            this.tsmiKlienci.Name = "tsmiKlienci";
+            this.tsmiKlienci.Text = "&Klienci";
+            this.tsmiKlienci.Click += new System.EventHandler(this.tsmiKlienci_Click);
+            // 
             // tsmiUstawienia
             // 
             this.tsmiUstawienia.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiDaneHufca,
+            this.tsmiStawkiVat,
+            this.tsmiJednostkiMiar,
+            this.tssUzytkownicy,
             this.tsmiUzytkownicy});
             this.tsmiUstawienia.Name = "tsmiUstawienia";
             this.tsmiUstawienia.Text = "&Ustawienia";
+            // 
+            // tsmiDaneHufca
+            // 
+            this.tsmiDaneHufca.Name = "tsmiDaneHufca";
+            this.tsmiDaneHufca.Text = "&Dane hufca";
+            this.tsmiDaneHufca.Click += new System.EventHandler(this.tsmiDaneHufca_Click);
+            // 
+            // tsmiStawkiVat
+            // 
+            this.tsmiStawkiVat.Image = global::DRANEREL.Properties.Resources.vat_64;
+            this.tsmiStawkiVat.Name = "tsmiStawkiVat";
+            this.tsmiStawkiVat.Text = "Stawki &VAT";
+            this.tsmiStawkiVat.Click += new System.EventHandler(this.tsmiStawkiVat_Click);
+            // 
+            // tsmiJednostkiMiar
+            // 
+            this.tsmiJednostkiMiar.Image = global::DRANEREL.Properties.Resources.jednostka_miary_64;
+            this.tsmiJednostkiMiar.Name = "tsmiJednostkiMiar";
+            this.tsmiJednostkiMiar.Text = "&Jednostki miar";
+            this.tsmiJednostkiMiar.Click += new System.EventHandler(this.tsmiJednostkiMiar_Click);
+            // 
+            // tssUzytkownicy
+            // 
+            this.tssUzytkownicy.Name = "tssUzytkownicy";
+            this.tssUzytkownicy.Visible = false;
             // 
             // tsmiUzytkownicy
             // 
@@ -134,7 +184,13 @@ namespace DRANEREL.UI
         private System.Windows.Forms.ToolStripMenuItem tsmiProgram;
         private System.Windows.Forms.ToolStripMenuItem tsmiZmienHaslo;
         private System.Windows.Forms.ToolStripMenuItem tsmiZakoncz;
+        private System.Windows.Forms.ToolStripMenuItem tsmiKartoteki;
+        private System.Windows.Forms.ToolStripMenuItem tsmiKlienci;
         private System.Windows.Forms.ToolStripMenuItem tsmiUstawienia;
+        private System.Windows.Forms.ToolStripMenuItem tsmiDaneHufca;
+        private System.Windows.Forms.ToolStripMenuItem tsmiStawkiVat;
+        private System.Windows.Forms.ToolStripMenuItem tsmiJednostkiMiar;
+        private System.Windows.Forms.ToolStripSeparator tssUzytkownicy;
         private System.Windows.Forms.ToolStripMenuItem tsmiUzytkownicy;
         private System.Windows.Forms.StatusStrip ssStatus;
         private System.Windows.Forms.ToolStripStatusLabel tsslUzytkownik;

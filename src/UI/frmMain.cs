@@ -22,7 +22,7 @@ namespace DRANEREL.UI
         {
             tsslUzytkownik.Text = "Zalogowany: " + uzytkownik.ToString() + " (" + uzytkownik.Login + ")";
             tsslInstancja.Text = "Hufiec: " + Controller.Instance.InstancjaSystemu.Nazwa;
-            tsmiUzytkownicy.Visible = uzytkownik.Administrator;
+            tsmiUzytkownicy.Visible = tssUzytkownicy.Visible = uzytkownik.Administrator;
         }
 
         private void OtworzOkno(Form form)
@@ -34,6 +34,26 @@ namespace DRANEREL.UI
         private void frmMain_Shown(object sender, EventArgs e)
         {
             new Controller();
+        }
+
+        private void tsmiKlienci_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaKlientow(false));
+        }
+
+        private void tsmiDaneHufca_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmHufiec());
+        }
+
+        private void tsmiStawkiVat_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaVat());
+        }
+
+        private void tsmiJednostkiMiar_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaJednostekMiar());
         }
 
         private void tsmiUzytkownicy_Click(object sender, EventArgs e)

@@ -77,16 +77,20 @@ namespace DRANEREL.Tests
             return Czekaj(() => Ui(() => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible)));
         }
 
-        /// <summary>Czeka na okno komunikatu (MessageBox), zwraca jego treść i odpowiada wskazanym przyciskiem.</summary>
+        /// <summary>
+        /// Czeka na okno komunikatu (MessageBox), zwraca jego treść i odpowiada wskazanym przyciskiem; wraca, gdy okno
+        /// komunikatu zniknęło, czyli kod, który je pokazał, dokończył działanie (albo pokazał następne okno).
+        /// </summary>
         public static string Komunikat(DialogResult odpowiedz = DialogResult.OK)
         {
             Form okno = Czekaj(() => Ui(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm")));
-            return Ui(() =>
+            string odczytana = Ui(() =>
             {
                 string tresc = (string)okno.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
                 okno.DialogResult = odpowiedz;
                 return tresc;
             });
+            return Czekaj(() => Ui(() => okno.Visible ? null : odczytana));
         }
 
         /// <summary>Kontrolka lub pole obiektu o podanej nazwie.</summary>

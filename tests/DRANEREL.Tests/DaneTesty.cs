@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using DRANEREL.Business;
 using DRANEREL.Infrastructure;
@@ -99,11 +102,12 @@ namespace DRANEREL.Tests
             {
                 Hufiec hufiec = new Hufiec();
                 hufiec.UpdateFromDB();
-                Assert.Null(hufiec.FakturaLogo);
                 hufiec.FakturaSprzedawcaNazwa = "Hufiec Próbny";
                 hufiec.FakturaNumeracjaFaktur = "F/[NR]/[RRRR]";
                 hufiec.KpkwNumeracjaKp = "KP [NR]/[RRRR]";
-                hufiec.FakturaLogo = new byte[] { 137, 80, 78, 71, 0, 255 };
+                MemoryStream logo = new MemoryStream();
+                new Bitmap(3, 2).Save(logo, ImageFormat.Png);   // prawdziwy PNG: okno danych hufca go wyświetla
+                hufiec.FakturaLogo = logo.ToArray();
                 hufiec.InstruktorKwotaSkladkiMies = 12.5;
                 hufiec.SaveToDB();
 

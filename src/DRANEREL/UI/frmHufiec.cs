@@ -126,7 +126,7 @@ namespace DRANEREL.UI
                     switch (notification.NotificationType)
                     {
 
-                        case NotificationType.Created:
+                        case NotificationType.Added:
 
                             // Załadujemy na ekran to, co jest w bazie danych
                             //  (ponieważ zdarzyło się jakieś "undo" albo robił to ktoś inny)

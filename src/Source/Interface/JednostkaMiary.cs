@@ -57,7 +57,7 @@ namespace DRANEREL.UI
                 JednostkaMiary jnow = (JednostkaMiary)notification.Obj;
                 if (jnow.JemiId == this.jednostkaMiary.JemiId)
                 {
-                    if (notification.NotificationType == NotificationType.Insert)
+                    if (notification.NotificationType == NotificationType.Added)
                     {
                         this.jednostkaMiary.Assign(jnow);
                         WyswietlJednostkeMiary();

@@ -96,7 +96,7 @@ namespace DRANEREL.UI
                 Vat v = notification.Obj as Vat;
                 if (v.VatId == vat.VatId)
                 {
-                    if (notification.NotificationType == Infrastructure.NotificationType.Create)
+                    if (notification.NotificationType == Infrastructure.NotificationType.Added)
                     {
                         vat.Assign(v);
                         WyswietlVat();

@@ -1,0 +1,334 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DRANEREL.Business;
+using DRANEREL.Infrastructure;
+using DRANEREL.UI;
+using DRANEREL.UI.Controls;
+using Xunit;
+using static DRANEREL.Tests.Aplikacja;
+
+namespace DRANEREL.Tests
+{
+    /// <summary>
+    /// Ekrany sezonów, stawek VAT, jednostek miar, danych hufca i klientów, otwierane z menu okna głównego.
+    /// </summary>
+    [Collection("Program")]
+    public class EkranySlownikiTesty
+    {
+        private const string PytanieOZapis = "Dane zostały zmienione. Czy wykonać operację \"Zapisz\"?";
+
+        /// <summary>Wiersze listy: teksty kolumn rozdzielone "|".</summary>
+        private static string[] Wiersze(Form lista, string pole)
+        {
+            return Ui(() => Pole<DRANERELListView>(lista, pole).Items.Cast<ListViewItem>()
+                .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray());
+        }
+
+        private static void Zaznacz(Form lista, string pole, string tekst)
+        {
+            Ui(() => Pole<DRANERELListView>(lista, pole).Items.Cast<ListViewItem>().First(i => i.Text == tekst).Selected = true);
+        }
+
+        private static void Szukaj(Form lista, string tekst)
+        {
+            Wpisz(lista, "tbSzukaj", tekst);
+            Kliknij(lista, "btnSzukaj");
+        }
+
+        private static string Tekst(object okno, string pole)
+        {
+            return Ui(() => Pole<Control>(okno, pole).Text);
+        }
+
+        /// <summary>Wpisuje tekst w pole mające fokus, tak jak użytkownik (UserInputObserver liczy tylko takie zmiany).</summary>
+        private static void WpiszZFokusem(Form okno, string pole, string tekst)
+        {
+            Ui(() =>
+            {
+                Control kontrolka = Pole<Control>(okno, pole);
+                kontrolka.Focus();
+                Assert.True(kontrolka.Focused);
+                kontrolka.Text = tekst;
+            });
+        }
+
+        /// <summary>
+        /// Kliknięcie myszą przycisku paska: ToolStrip.ItemClicked, potem Click. Kliknij woła samo PerformClick,
+        /// które w Mono nie zgłasza ItemClicked (jak skrót klawiszowy), więc zmienione okno zapytałoby o zapis.
+        /// </summary>
+        private static void KliknijMysza(Form okno, string przycisk)
+        {
+            ToolStripItem p = Pole<ToolStripItem>(okno, przycisk);
+            Pozniej(() =>
+            {
+                typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(p.Owner, new object[] { new ToolStripItemClickedEventArgs(p) });
+                p.PerformClick();
+            });
+            Ui(() => 0);
+        }
+
+        private static bool Zamkniete(Form okno)
+        {
+            return Ui(() => okno.IsDisposed || !okno.Visible);
+        }
+
+        private static void CzekajNaZamkniecie(Form okno)
+        {
+            Czekaj(() => Zamkniete(okno) ? okno : null);
+        }
+
+        /// <summary>
+        /// frmListaSezonow nie wchodzi jeszcze do programu (otwiera frmListaObozow), więc okno sezonu jest otwierane tak,
+        /// jak otwiera je lista: jako okno podrzędne okna głównego.
+        /// </summary>
+        [Fact]
+        public void SezonJestDodawanyIZmienianyWOknieSezonu()
+        {
+            Ui(() => new frmSezon(new Sezon()) { MdiParent = Glowne }.Show());
+            frmSezon okno = Okno<frmSezon>();
+            Wpisz(okno, "tbNazwa", "Lato ekranowe");
+            Wpisz(okno, "tbNotatki", "nad jeziorem");
+            Ui(() => Pole<CheckBox>(okno, "cbAktywny").Checked = true);
+            KliknijMysza(okno, "tsbZapisz");
+            CzekajNaZamkniecie(okno);
+            Sezon sezon = Ui(() => Controller.Instance.Adapter.PobierzListeSezonow(Utils.FormatFilter("lato ekranowe")).Single());
+            Assert.True(sezon.Aktywny);
+
+            Ui(() => new frmSezon(sezon) { MdiParent = Glowne }.Show());
+            okno = Okno<frmSezon>();
+            Assert.Equal("nad jeziorem", Tekst(okno, "tbNotatki"));
+            Wpisz(okno, "tbNotatki", "nad morzem");
+            KliknijMysza(okno, "tsbZapisz");
+            Assert.Equal("nad morzem", Ui(() => Controller.Instance.Adapter.PobierzListeSezonow(Utils.FormatFilter("lato ekranowe")).Single().Notatki));
+            Ui(() => sezon.DeleteFromDB());
+            ZamknijOkna();
+        }
+
+        [Fact]
+        public void StawkaVatJestDodawanaZmienianaIUsuwanaAUzywanejBazaNieUsuwa()
+        {
+            Kliknij(Glowne, "tsmiStawkiVat");
+            frmListaVat lista = Okno<frmListaVat>();
+            Kliknij(lista, "tsbNowyVat");
+            frmVat vat = Okno<frmVat>();
+            Wpisz(vat, "tbNazwa", "Ekranowa");
+            Wpisz(vat, "tbProcent", "7");
+            KliknijMysza(vat, "tsbZapisz");
+            Assert.Contains("Ekranowa|7,00", Wiersze(lista, "lvVat"));
+
+            Szukaj(lista, "EKRANOWA");
+            Assert.Equal(new[] { "Ekranowa|7,00" }, Wiersze(lista, "lvVat"));
+            Zaznacz(lista, "lvVat", "Ekranowa");
+            Kliknij(lista, "tsbModyfikuj");
+            vat = Okno<frmVat>();
+            Assert.Equal("7,00", Tekst(vat, "tbProcent"));
+            Wpisz(vat, "tbProcent", "8");
+            KliknijMysza(vat, "tsbZapisz");
+            Assert.Equal(new[] { "Ekranowa|8,00" }, Wiersze(lista, "lvVat"));
+
+            Oboz oboz = Ui(() =>
+            {
+                Sezon sezon = new Sezon { Nazwa = "Sezon VAT ekranowy" };
+                sezon.SaveToDB();
+                Oboz o = new Oboz { Sezon = sezon, StawkaVat = (Vat)Pole<DRANERELListView>(lista, "lvVat").Items[0].Tag, Symbol1 = "EKR", Symbol2 = "V", Symbol3 = "1",
+                    Nazwa = "Obóz VAT", Miejscowosc = "Wieś", DataOd = new DateTime(2031, 7, 1), DataDo = new DateTime(2031, 7, 2) };
+                o.SaveToDB();
+                return o;
+            });
+            Zaznacz(lista, "lvVat", "Ekranowa");
+            Kliknij(lista, "tsbUsun");
+            Assert.Equal("Usunąć tę stawkę VAT?", Komunikat(DialogResult.Yes));
+            Assert.Equal("Nie można usunąć, bo są z tym powiązane inne dane (oboz).", Komunikat());
+            Ui(() => { oboz.DeleteFromDB(); oboz.Sezon.DeleteFromDB(); });
+
+            Kliknij(lista, "tsbModyfikuj");
+            vat = Okno<frmVat>();
+            Kliknij(lista, "tsbUsun");
+            Assert.Equal("Usunąć tę stawkę VAT?", Komunikat(DialogResult.Yes));
+            Assert.Equal("Obiekt został usunięty. Okno zostanie zamknięte.", Komunikat());
+            CzekajNaZamkniecie(vat);
+            Assert.Empty(Wiersze(lista, "lvVat"));
+            ZamknijOkna();
+        }
+
+        [Fact]
+        public void JednostkaMiaryJestDodawanaZmienianaIUsuwana()
+        {
+            Kliknij(Glowne, "tsmiJednostkiMiar");
+            frmListaJednostekMiar lista = Okno<frmListaJednostekMiar>();
+            Kliknij(lista, "tsbNowaJednostkaMiary");
+            frmJednostkaMiary jednostka = Okno<frmJednostkaMiary>();
+            Wpisz(jednostka, "tbSkrot", "ekr.");
+            Wpisz(jednostka, "tbNazwa", "ekran");
+            KliknijMysza(jednostka, "tsbZapisz");
+            Assert.Contains("ekr.|ekran", Wiersze(lista, "lvJednostkiMiary"));
+
+            Szukaj(lista, "Ekran");
+            Assert.Equal(new[] { "ekr.|ekran" }, Wiersze(lista, "lvJednostkiMiary"));
+            Zaznacz(lista, "lvJednostkiMiary", "ekr.");
+            Kliknij(lista, "tsbModyfikuj");
+            jednostka = Okno<frmJednostkaMiary>();
+            Assert.Equal("ekran", Tekst(jednostka, "tbNazwa"));
+            Wpisz(jednostka, "tbNazwa", "ekran płaski");
+            KliknijMysza(jednostka, "tsbZapisz");
+            Assert.Equal(new[] { "ekr.|ekran płaski" }, Wiersze(lista, "lvJednostkiMiary"));
+
+            Zaznacz(lista, "lvJednostkiMiary", "ekr.");
+            Kliknij(lista, "tsbUsun");
+            Assert.Equal("Usunąć tę jednostkę miary?", Komunikat(DialogResult.Yes));
+            Assert.Empty(Wiersze(lista, "lvJednostkiMiary"));
+            ZamknijOkna();
+        }
+
+        [Fact]
+        public void DaneHufcaILogoWracajaPoPonownymOtwarciu()
+        {
+            string plik = Path.Combine(Path.GetTempPath(), "logo_ekranowe.png");
+            using (Bitmap obraz = new Bitmap(37, 23))
+                obraz.Save(plik, ImageFormat.Png);
+
+            Kliknij(Glowne, "tsmiDaneHufca");
+            frmHufiec hufiec = Okno<frmHufiec>();
+            Wpisz(hufiec, "tbFakturaSprzedawcaNazwa", "Hufiec Ekranowy");
+            Wpisz(hufiec, "tbFakturaNumeracjaKorekt", "KOR/[NR]/[RRRR]");
+            Wpisz(hufiec, "tbInstruktorKwotaSkladkiMies", "15,50");
+            Kliknij(hufiec, "btnFakturaLogoWczytajZPliku");
+            OpenFileDialog dialog = Pole<OpenFileDialog>(hufiec, "ofdLogo");
+            Czekaj(() => Ui(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")));
+            Ui(() =>
+            {
+                Pole<ComboBox>(dialog, "fileNameComboBox").Text = plik;
+                Pole<Button>(dialog, "openSaveButton").PerformClick();
+            });
+            KliknijMysza(hufiec, "tsbZapisz");
+            CzekajNaZamkniecie(hufiec);
+
+            Kliknij(Glowne, "tsmiDaneHufca");
+            hufiec = Okno<frmHufiec>();
+            Assert.Equal("Hufiec Ekranowy", Tekst(hufiec, "tbFakturaSprzedawcaNazwa"));
+            Assert.Equal("KOR/[NR]/[RRRR]", Tekst(hufiec, "tbFakturaNumeracjaKorekt"));
+            Assert.Equal("15,50", Tekst(hufiec, "tbInstruktorKwotaSkladkiMies"));
+            Assert.Equal(new Size(37, 23), Ui(() => Pole<PictureBox>(hufiec, "pbFakturaLogo").Image.Size));
+            Kliknij(hufiec, "btnFakturaLogoWyczysc");
+            Assert.Equal("Wyczyścić?", Komunikat(DialogResult.Yes));
+            KliknijMysza(hufiec, "tsbZapisz");
+
+            Kliknij(Glowne, "tsmiDaneHufca");
+            hufiec = Okno<frmHufiec>();
+            Assert.NotEqual(new Size(37, 23), Ui(() => Pole<PictureBox>(hufiec, "pbFakturaLogo").Image.Size));
+            ZamknijOkna();
+            File.Delete(plik);
+        }
+
+        [Fact]
+        public void KlientJestDodawanyZmienianyIUsuwanyZListyKlientow()
+        {
+            Kliknij(Glowne, "tsmiKlienci");
+            frmListaKlientow lista = Okno<frmListaKlientow>();
+            Kliknij(lista, "tsbNowyKlient");
+            frmKlient klient = Okno<frmKlient>();
+            Assert.Same(Glowne, Ui(() => klient.MdiParent));
+            UserControl dane = Pole<UserControl>(klient, "ucKlient");
+            Ui(() =>
+            {
+                Pole<Control>(dane, "tbNazwisko").Text = "Ekranowska";
+                Pole<Control>(dane, "tbImie").Text = "Ewa";
+                Pole<Control>(dane, "tbTelefon1").Text = "600100200";
+            });
+            KliknijMysza(klient, "tsbZapisz");
+            Assert.Contains(Wiersze(lista, "lvKlienci"), w => w.StartsWith("Ekranowska|Ewa|") && w.Contains("|600100200|"));
+
+            Szukaj(lista, "ekranowska");
+            Assert.Single(Wiersze(lista, "lvKlienci"));
+            Zaznacz(lista, "lvKlienci", "Ekranowska");
+            Kliknij(lista, "tsbModyfikuj");
+            klient = Okno<frmKlient>();
+            dane = Pole<UserControl>(klient, "ucKlient");
+            Assert.Equal("Ewa", Tekst(dane, "tbImie"));
+            Ui(() => Pole<Control>(dane, "tbImie").Text = "Ewelina");
+            KliknijMysza(klient, "tsbZapisz");
+            Assert.StartsWith("Ekranowska|Ewelina|", Wiersze(lista, "lvKlienci").Single());
+
+            Zaznacz(lista, "lvKlienci", "Ekranowska");
+            Kliknij(lista, "tsbUsun");
+            Assert.Equal("Usunąć tego klienta?", Komunikat(DialogResult.Yes));
+            Assert.Empty(Wiersze(lista, "lvKlienci"));
+            ZamknijOkna();
+        }
+
+        /// <summary>Lista do wyboru otwierana jak w frmKp/frmKw: ShowDialog, potem WybranyKlient.</summary>
+        [Fact]
+        public void KlientDodanyWLiscieDoWyboruJestWybierany()
+        {
+            DialogResult? wynik = null;
+            Klient wybrany = null;
+            Pozniej(() =>
+            {
+                using (frmListaKlientow okno = new frmListaKlientow(true))
+                {
+                    DialogResult r = okno.ShowDialog();
+                    wybrany = okno.WybranyKlient;
+                    wynik = r;
+                }
+            });
+            frmListaKlientow lista = Okno<frmListaKlientow>();
+            Kliknij(lista, "tsbNowyKlient");
+            frmKlient klient = Okno<frmKlient>();
+            Assert.True(Ui(() => klient.Modal));
+            Ui(() => Pole<Control>(Pole<UserControl>(klient, "ucKlient"), "tbNazwisko").Text = "Wybieralski");
+            KliknijMysza(klient, "tsbZapisz");
+            Zaznacz(lista, "lvKlienci", "Wybieralski");
+            Ui(() => Pole<SelectCloseToolStrip>(lista, "tsAkcje").SelectButton.PerformClick());
+            Czekaj(() => wynik.HasValue ? (object)wynik : null);
+            Assert.Equal(DialogResult.OK, wynik);
+            Assert.Equal("Wybieralski", wybrany.Nazwisko);
+            Ui(() => wybrany.DeleteFromDB());
+        }
+
+        [Fact]
+        public void ZamykanieZmienionegoOknaPytaOZapisAProcentMusiBycLiczba()
+        {
+            Kliknij(Glowne, "tsmiStawkiVat");
+            frmListaVat lista = Okno<frmListaVat>();
+            Szukaj(lista, "pytajna");
+
+            Kliknij(lista, "tsbNowyVat");
+            frmVat vat = Okno<frmVat>();
+            Wpisz(vat, "tbProcent", "3");
+            Pozniej(() => vat.Close());
+            CzekajNaZamkniecie(vat);
+
+            Kliknij(lista, "tsbNowyVat");
+            vat = Okno<frmVat>();
+            WpiszZFokusem(vat, "tbNazwa", "Pytajna");
+            Pozniej(() => vat.Close());
+            Assert.Equal(PytanieOZapis, Komunikat(DialogResult.Cancel));
+            Assert.False(Zamkniete(vat));
+            Pozniej(() => vat.Close());
+            Assert.Equal(PytanieOZapis, Komunikat(DialogResult.No));
+            CzekajNaZamkniecie(vat);
+            Assert.Empty(Wiersze(lista, "lvVat"));
+
+            Kliknij(lista, "tsbNowyVat");
+            vat = Okno<frmVat>();
+            WpiszZFokusem(vat, "tbNazwa", "Pytajna");
+            Wpisz(vat, "tbProcent", "-");
+            Pozniej(() => vat.Close());
+            Assert.Equal(PytanieOZapis, Komunikat(DialogResult.Yes));
+            Assert.Equal("Procent: Nieprawidłowa wartość liczbowa.", Komunikat());
+            Assert.False(Zamkniete(vat));
+            Wpisz(vat, "tbProcent", "5");
+            Pozniej(() => vat.Close());
+            Assert.Equal(PytanieOZapis, Komunikat(DialogResult.Yes));
+            CzekajNaZamkniecie(vat);
+            Assert.Equal(new[] { "Pytajna|5,00" }, Wiersze(lista, "lvVat"));
+            Ui(() => ((Vat)Pole<DRANERELListView>(lista, "lvVat").Items[0].Tag).DeleteFromDB());
+            ZamknijOkna();
+        }
+    }
+}
