@@ -110,12 +110,17 @@ namespace DRANEREL.Tests
             Ui(() => Pole<Control>(okno, pole).Text = tekst);
         }
 
-        /// <summary>Klika przycisk (Button, ToolStripItem) okna; okna modalne otwarte kliknięciem obsługuje test.</summary>
+        /// <summary>
+        /// Klika przycisk (Button, ToolStripItem) okna jak myszą: przycisk paska zgłasza najpierw ToolStrip.ItemClicked
+        /// (samo PerformClick w Mono go nie zgłasza); okna modalne otwarte kliknięciem obsługuje test.
+        /// </summary>
         public static void Kliknij(object okno, string przycisk)
         {
             object p = Pole<object>(okno, przycisk);
             Pozniej(() =>
             {
+                if (p is ToolStripButton)
+                    typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(((ToolStripItem)p).Owner, new object[] { new ToolStripItemClickedEventArgs((ToolStripItem)p) });
                 if (p is ToolStripItem)
                     ((ToolStripItem)p).PerformClick();
                 else

@@ -57,21 +57,6 @@ namespace DRANEREL.Tests
             });
         }
 
-        /// <summary>
-        /// Kliknięcie myszą przycisku paska: ToolStrip.ItemClicked, potem Click. Kliknij woła samo PerformClick,
-        /// które w Mono nie zgłasza ItemClicked (jak skrót klawiszowy), więc zmienione okno zapytałoby o zapis.
-        /// </summary>
-        private static void KliknijMysza(Form okno, string przycisk)
-        {
-            ToolStripItem p = Pole<ToolStripItem>(okno, przycisk);
-            Pozniej(() =>
-            {
-                typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(p.Owner, new object[] { new ToolStripItemClickedEventArgs(p) });
-                p.PerformClick();
-            });
-            Ui(() => 0);
-        }
-
         private static bool Zamkniete(Form okno)
         {
             return Ui(() => okno.IsDisposed || !okno.Visible);
@@ -94,7 +79,7 @@ namespace DRANEREL.Tests
             Wpisz(okno, "tbNazwa", "Lato ekranowe");
             Wpisz(okno, "tbNotatki", "nad jeziorem");
             Ui(() => Pole<CheckBox>(okno, "cbAktywny").Checked = true);
-            KliknijMysza(okno, "tsbZapisz");
+            Kliknij(okno, "tsbZapisz");
             CzekajNaZamkniecie(okno);
             Sezon sezon = Ui(() => Controller.Instance.Adapter.PobierzListeSezonow(Utils.FormatFilter("lato ekranowe")).Single());
             Assert.True(sezon.Aktywny);
@@ -103,7 +88,7 @@ namespace DRANEREL.Tests
             okno = Okno<frmSezon>();
             Assert.Equal("nad jeziorem", Tekst(okno, "tbNotatki"));
             Wpisz(okno, "tbNotatki", "nad morzem");
-            KliknijMysza(okno, "tsbZapisz");
+            Kliknij(okno, "tsbZapisz");
             Assert.Equal("nad morzem", Ui(() => Controller.Instance.Adapter.PobierzListeSezonow(Utils.FormatFilter("lato ekranowe")).Single().Notatki));
             Ui(() => sezon.DeleteFromDB());
             ZamknijOkna();
@@ -118,7 +103,7 @@ namespace DRANEREL.Tests
             frmVat vat = Okno<frmVat>();
             Wpisz(vat, "tbNazwa", "Ekranowa");
             Wpisz(vat, "tbProcent", "7");
-            KliknijMysza(vat, "tsbZapisz");
+            Kliknij(vat, "tsbZapisz");
             Assert.Contains("Ekranowa|7,00", Wiersze(lista, "lvVat"));
 
             Szukaj(lista, "EKRANOWA");
@@ -128,7 +113,7 @@ namespace DRANEREL.Tests
             vat = Okno<frmVat>();
             Assert.Equal("7,00", Tekst(vat, "tbProcent"));
             Wpisz(vat, "tbProcent", "8");
-            KliknijMysza(vat, "tsbZapisz");
+            Kliknij(vat, "tsbZapisz");
             Assert.Equal(new[] { "Ekranowa|8,00" }, Wiersze(lista, "lvVat"));
 
             Oboz oboz = Ui(() =>
@@ -165,7 +150,7 @@ namespace DRANEREL.Tests
             frmJednostkaMiary jednostka = Okno<frmJednostkaMiary>();
             Wpisz(jednostka, "tbSkrot", "ekr.");
             Wpisz(jednostka, "tbNazwa", "ekran");
-            KliknijMysza(jednostka, "tsbZapisz");
+            Kliknij(jednostka, "tsbZapisz");
             Assert.Contains("ekr.|ekran", Wiersze(lista, "lvJednostkiMiary"));
 
             Szukaj(lista, "Ekran");
@@ -175,7 +160,7 @@ namespace DRANEREL.Tests
             jednostka = Okno<frmJednostkaMiary>();
             Assert.Equal("ekran", Tekst(jednostka, "tbNazwa"));
             Wpisz(jednostka, "tbNazwa", "ekran płaski");
-            KliknijMysza(jednostka, "tsbZapisz");
+            Kliknij(jednostka, "tsbZapisz");
             Assert.Equal(new[] { "ekr.|ekran płaski" }, Wiersze(lista, "lvJednostkiMiary"));
 
             Zaznacz(lista, "lvJednostkiMiary", "ekr.");
@@ -205,7 +190,7 @@ namespace DRANEREL.Tests
                 Pole<ComboBox>(dialog, "fileNameComboBox").Text = plik;
                 Pole<Button>(dialog, "openSaveButton").PerformClick();
             });
-            KliknijMysza(hufiec, "tsbZapisz");
+            Kliknij(hufiec, "tsbZapisz");
             CzekajNaZamkniecie(hufiec);
 
             Kliknij(Glowne, "tsmiDaneHufca");
@@ -216,7 +201,7 @@ namespace DRANEREL.Tests
             Assert.Equal(new Size(37, 23), Ui(() => Pole<PictureBox>(hufiec, "pbFakturaLogo").Image.Size));
             Kliknij(hufiec, "btnFakturaLogoWyczysc");
             Assert.Equal("Wyczyścić?", Komunikat(DialogResult.Yes));
-            KliknijMysza(hufiec, "tsbZapisz");
+            Kliknij(hufiec, "tsbZapisz");
 
             Kliknij(Glowne, "tsmiDaneHufca");
             hufiec = Okno<frmHufiec>();
@@ -240,7 +225,7 @@ namespace DRANEREL.Tests
                 Pole<Control>(dane, "tbImie").Text = "Ewa";
                 Pole<Control>(dane, "tbTelefon1").Text = "600100200";
             });
-            KliknijMysza(klient, "tsbZapisz");
+            Kliknij(klient, "tsbZapisz");
             Assert.Contains(Wiersze(lista, "lvKlienci"), w => w.StartsWith("Ekranowska|Ewa|") && w.Contains("|600100200|"));
 
             Szukaj(lista, "ekranowska");
@@ -251,7 +236,7 @@ namespace DRANEREL.Tests
             dane = Pole<UserControl>(klient, "ucKlient");
             Assert.Equal("Ewa", Tekst(dane, "tbImie"));
             Ui(() => Pole<Control>(dane, "tbImie").Text = "Ewelina");
-            KliknijMysza(klient, "tsbZapisz");
+            Kliknij(klient, "tsbZapisz");
             Assert.StartsWith("Ekranowska|Ewelina|", Wiersze(lista, "lvKlienci").Single());
 
             Zaznacz(lista, "lvKlienci", "Ekranowska");
@@ -281,7 +266,7 @@ namespace DRANEREL.Tests
             frmKlient klient = Okno<frmKlient>();
             Assert.True(Ui(() => klient.Modal));
             Ui(() => Pole<Control>(Pole<UserControl>(klient, "ucKlient"), "tbNazwisko").Text = "Wybieralski");
-            KliknijMysza(klient, "tsbZapisz");
+            Kliknij(klient, "tsbZapisz");
             Zaznacz(lista, "lvKlienci", "Wybieralski");
             Ui(() => Pole<SelectCloseToolStrip>(lista, "tsAkcje").SelectButton.PerformClick());
             Czekaj(() => wynik.HasValue ? (object)wynik : null);
