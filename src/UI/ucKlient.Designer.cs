@@ -245,7 +245,7 @@ namespace DRANEREL.UI
             // 
             this.cmbAdresMiejscowosc.Location = new System.Drawing.Point(540, 12);
             this.cmbAdresMiejscowosc.Name = "cmbAdresMiejscowosc";
-            this.cmbAdresMiejscowosc.Size = new System.Drawing.Size(290, 21);
+            this.cmbAdresMiejscowosc.Size = new System.Drawing.Size(275, 21);
             this.cmbAdresMiejscowosc.TabIndex = 21;
             // 
             // lblAdresUlica
@@ -260,12 +260,12 @@ namespace DRANEREL.UI
             // 
             this.cmbAdresUlica.Location = new System.Drawing.Point(540, 38);
             this.cmbAdresUlica.Name = "cmbAdresUlica";
-            this.cmbAdresUlica.Size = new System.Drawing.Size(210, 21);
+            this.cmbAdresUlica.Size = new System.Drawing.Size(195, 21);
             this.cmbAdresUlica.TabIndex = 23;
             // 
             // tbAdresNumer
             // 
-            this.tbAdresNumer.Location = new System.Drawing.Point(756, 38);
+            this.tbAdresNumer.Location = new System.Drawing.Point(741, 38);
             this.tbAdresNumer.Name = "tbAdresNumer";
             this.tbAdresNumer.Size = new System.Drawing.Size(74, 21);
             this.tbAdresNumer.TabIndex = 24;
@@ -289,7 +289,7 @@ namespace DRANEREL.UI
             // 
             this.cmbAdresMiejscowoscPoczta.Location = new System.Drawing.Point(616, 64);
             this.cmbAdresMiejscowoscPoczta.Name = "cmbAdresMiejscowoscPoczta";
-            this.cmbAdresMiejscowoscPoczta.Size = new System.Drawing.Size(214, 21);
+            this.cmbAdresMiejscowoscPoczta.Size = new System.Drawing.Size(199, 21);
             this.cmbAdresMiejscowoscPoczta.TabIndex = 27;
             // 
             // lblKorespondencja
@@ -313,7 +313,7 @@ namespace DRANEREL.UI
             // 
             this.cmbKorespondencjaMiejscowosc.Location = new System.Drawing.Point(540, 116);
             this.cmbKorespondencjaMiejscowosc.Name = "cmbKorespondencjaMiejscowosc";
-            this.cmbKorespondencjaMiejscowosc.Size = new System.Drawing.Size(290, 21);
+            this.cmbKorespondencjaMiejscowosc.Size = new System.Drawing.Size(275, 21);
             this.cmbKorespondencjaMiejscowosc.TabIndex = 30;
             // 
             // lblKorespondencjaUlica
@@ -328,12 +328,12 @@ namespace DRANEREL.UI
             // 
             this.cmbKorespondencjaUlica.Location = new System.Drawing.Point(540, 142);
             this.cmbKorespondencjaUlica.Name = "cmbKorespondencjaUlica";
-            this.cmbKorespondencjaUlica.Size = new System.Drawing.Size(210, 21);
+            this.cmbKorespondencjaUlica.Size = new System.Drawing.Size(195, 21);
             this.cmbKorespondencjaUlica.TabIndex = 32;
             // 
             // tbKorespondencjaNumer
             // 
-            this.tbKorespondencjaNumer.Location = new System.Drawing.Point(756, 142);
+            this.tbKorespondencjaNumer.Location = new System.Drawing.Point(741, 142);
             this.tbKorespondencjaNumer.Name = "tbKorespondencjaNumer";
             this.tbKorespondencjaNumer.Size = new System.Drawing.Size(74, 21);
             this.tbKorespondencjaNumer.TabIndex = 33;
@@ -357,7 +357,7 @@ namespace DRANEREL.UI
             // 
             this.cmbKorespondencjaMiejscowoscPoczta.Location = new System.Drawing.Point(616, 168);
             this.cmbKorespondencjaMiejscowoscPoczta.Name = "cmbKorespondencjaMiejscowoscPoczta";
-            this.cmbKorespondencjaMiejscowoscPoczta.Size = new System.Drawing.Size(214, 21);
+            this.cmbKorespondencjaMiejscowoscPoczta.Size = new System.Drawing.Size(199, 21);
             this.cmbKorespondencjaMiejscowoscPoczta.TabIndex = 36;
             // 
             // lblNotatki
@@ -373,7 +373,7 @@ namespace DRANEREL.UI
             this.tbNotatki.Multiline = true;
             this.tbNotatki.Location = new System.Drawing.Point(540, 194);
             this.tbNotatki.Name = "tbNotatki";
-            this.tbNotatki.Size = new System.Drawing.Size(290, 70);
+            this.tbNotatki.Size = new System.Drawing.Size(275, 70);
             this.tbNotatki.TabIndex = 38;
             // 
             // ucKlient
