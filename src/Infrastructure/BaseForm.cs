@@ -55,6 +55,8 @@ namespace DRANEREL.Infrastructure
                 if (control is ToolStrip)
                 {
                     ((ToolStrip)control).ItemClicked += new ToolStripItemClickedEventHandler(toolStrip_ItemClicked);
+                    foreach (ToolStripItem item in ((ToolStrip)control).Items)
+                        item.Click += new EventHandler(toolStripItem_Click);
                 }
                 DodajKontrolki(control);
             }
@@ -71,13 +73,26 @@ namespace DRANEREL.Infrastructure
         }
 
         /// <summary>
+        /// Po obsłudze kliknięcia, która nie zamknęła okna niemodalnego (np. nieudany zapis), zapomina kliknięty przycisk i wynik okna.
+        /// </summary>
+        private void toolStripItem_Click(object sender, EventArgs e)
+        {
+            if (Visible && !Modal)
+            {
+                ostatnioKlikniety = null;
+                DialogResult = DialogResult.None;
+            }
+        }
+
+        /// <summary>
         /// Pyta o zapisanie zmienionych danych przy zamykaniu okna. Zwraca true, gdy okno ma pozostać otwarte.
         /// </summary>
         protected bool DataChangedQuestion(ToolStripButton saveButton, ToolStripButton cancelButton)
         {
             ToolStripItem klikniety = ostatnioKlikniety;
             ostatnioKlikniety = null;
-            if (!daneZmienione || zamknijBezPytania || klikniety == saveButton || klikniety == cancelButton)
+            // Okno niemodalne zamykane przez obsługę przycisku (PerformClick pod Mono nie zgłasza ItemClicked) ma ustawiony wynik
+            if (!daneZmienione || zamknijBezPytania || klikniety == saveButton || klikniety == cancelButton || (!Modal && DialogResult != DialogResult.None))
             {
                 return false;
             }

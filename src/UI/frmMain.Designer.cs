@@ -32,6 +32,10 @@ namespace DRANEREL.UI
             this.tsmiProgram = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiZmienHaslo = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiZakoncz = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiInwentaryzacja = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiKontaInwentarzowe = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiMiejsca = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiArkuszSpisuZNatury = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiUstawienia = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiUzytkownicy = new System.Windows.Forms.ToolStripMenuItem();
             this.ssStatus = new System.Windows.Forms.StatusStrip();
@@ -45,6 +49,7 @@ namespace DRANEREL.UI
             // 
             this.msMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiProgram,
+            this.tsmiInwentaryzacja,
             this.tsmiUstawienia});
             this.msMenu.Location = new System.Drawing.Point(0, 0);
             this.msMenu.Name = "msMenu";
@@ -70,6 +75,35 @@ namespace DRANEREL.UI
             this.tsmiZakoncz.Name = "tsmiZakoncz";
             this.tsmiZakoncz.Text = "&Zakończ";
             this.tsmiZakoncz.Click += new System.EventHandler(this.tsmiZakoncz_Click);
+            // 
+            // tsmiInwentaryzacja
+            // 
+            this.tsmiInwentaryzacja.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiKontaInwentarzowe,
+            this.tsmiMiejsca,
+            this.tsmiArkuszSpisuZNatury});
+            this.tsmiInwentaryzacja.Name = "tsmiInwentaryzacja";
+            this.tsmiInwentaryzacja.Text = "&Inwentaryzacja";
+            // 
+            // tsmiKontaInwentarzowe
+            // 
+            this.tsmiKontaInwentarzowe.Image = global::DRANEREL.Properties.Resources.inwentaryzacja_konto_64;
+            this.tsmiKontaInwentarzowe.Name = "tsmiKontaInwentarzowe";
+            this.tsmiKontaInwentarzowe.Text = "&Konta inwentarzowe";
+            this.tsmiKontaInwentarzowe.Click += new System.EventHandler(this.tsmiKontaInwentarzowe_Click);
+            // 
+            // tsmiMiejsca
+            // 
+            this.tsmiMiejsca.Image = global::DRANEREL.Properties.Resources.inwentaryzacja_miejsce_64;
+            this.tsmiMiejsca.Name = "tsmiMiejsca";
+            this.tsmiMiejsca.Text = "&Miejsca";
+            this.tsmiMiejsca.Click += new System.EventHandler(this.tsmiMiejsca_Click);
+            // 
+            // tsmiArkuszSpisuZNatury
+            // 
+            this.tsmiArkuszSpisuZNatury.Name = "tsmiArkuszSpisuZNatury";
+            this.tsmiArkuszSpisuZNatury.Text = "&Arkusz spisu z natury...";
+            this.tsmiArkuszSpisuZNatury.Click += new System.EventHandler(this.tsmiArkuszSpisuZNatury_Click);
             // 
             // tsmiUstawienia
             // 
@@ -134,6 +168,10 @@ namespace DRANEREL.UI
         private System.Windows.Forms.ToolStripMenuItem tsmiProgram;
         private System.Windows.Forms.ToolStripMenuItem tsmiZmienHaslo;
         private System.Windows.Forms.ToolStripMenuItem tsmiZakoncz;
+        private System.Windows.Forms.ToolStripMenuItem tsmiInwentaryzacja;
+        private System.Windows.Forms.ToolStripMenuItem tsmiKontaInwentarzowe;
+        private System.Windows.Forms.ToolStripMenuItem tsmiMiejsca;
+        private System.Windows.Forms.ToolStripMenuItem tsmiArkuszSpisuZNatury;
         private System.Windows.Forms.ToolStripMenuItem tsmiUstawienia;
         private System.Windows.Forms.ToolStripMenuItem tsmiUzytkownicy;
         private System.Windows.Forms.StatusStrip ssStatus;

@@ -46,6 +46,21 @@ namespace DRANEREL.UI
             OtworzOkno(new frmUstawHaslo(Controller.Instance.Uzytkownik.GetCopy()));
         }
 
+        private void tsmiKontaInwentarzowe_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmInwentaryzacjaKontoLista(false));
+        }
+
+        private void tsmiMiejsca_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmInwentaryzacjaMiejsceLista(false));
+        }
+
+        private void tsmiArkuszSpisuZNatury_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmInwentaryzacjaArkuszSpisuZNatury());
+        }
+
         private void tsmiZakoncz_Click(object sender, EventArgs e)
         {
             Close();

@@ -144,6 +144,8 @@ namespace DRANEREL.Tests
             {
                 foreach (Form okno in Glowne.MdiChildren)
                     okno.Dispose();
+                // zamknięte okno (FormClosed) wypisuje się z powiadomień samo, usunięte (Dispose) nie: wypisują się tu ono i jego kontrolki
+                Pole<System.Collections.Generic.List<IObserver>>(Controller.Instance.Notifier, "observerList").RemoveAll(o => o is Control && ((Control)o).IsDisposed);
             });
         }
     }

@@ -29,7 +29,7 @@ namespace DRANEREL.Tests
         /// <summary>
         /// Konto z symbolem i miejscem oraz przychód ilości sztuk po cenie w tym miejscu.
         /// </summary>
-        private static InwentaryzacjaOperacja NowyPrzychod(string nazwa, int ilosc, decimal cena)
+        internal static InwentaryzacjaOperacja NowyPrzychod(string nazwa, int ilosc, decimal cena)
         {
             InwentaryzacjaKonto konto = new InwentaryzacjaKonto { Numer = "K-" + nazwa, Opis = "Konto " + nazwa };
             konto.SaveToDB();

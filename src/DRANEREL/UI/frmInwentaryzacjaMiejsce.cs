@@ -239,7 +239,7 @@ namespace DRANEREL.UI
                  InwentaryzacjaMiejsce im = (InwentaryzacjaMiejsce)notification.Obj;
                  if (im.InmiId == inwentaryzacjaMiejsce.InmiId)
                  {
-                     if (notification.NotificationType == NotificationType.New)
+                     if (notification.NotificationType == NotificationType.Added)
                      {
                          inwentaryzacjaMiejsce.Assign(im);
                          Wyswietl();

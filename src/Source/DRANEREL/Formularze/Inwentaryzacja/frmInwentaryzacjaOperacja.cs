@@ -164,7 +164,7 @@ namespace DRANEREL.UI
                 InwentaryzacjaOperacja io = (InwentaryzacjaOperacja)notification.Obj;
                 if (io.InopId == inwentaryzacjaOperacja.InopId)
                 {
-                    if (notification.NotificationType == NotificationType.ChangePropertyNotification)
+                    if (notification.NotificationType == NotificationType.Added)
                     {
                         inwentaryzacjaOperacja.Assign(io);
                         Wyswietl();
