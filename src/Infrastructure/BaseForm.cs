@@ -74,11 +74,16 @@ namespace DRANEREL.Infrastructure
             ostatnioKlikniety = e.ClickedItem;
         }
 
-        // Obsługa kliknięcia zakończona (ta subskrypcja jest po subskrypcjach formularza): zamknięcie okna później,
-        // np. krzyżykiem po nieudanym zapisie, znowu pyta o zapis.
+        /// <summary>
+        /// Po obsłudze kliknięcia, która nie zamknęła okna niemodalnego (np. nieudany zapis), zapomina kliknięty przycisk i wynik okna.
+        /// </summary>
         private void toolStripItem_Click(object sender, EventArgs e)
         {
-            ostatnioKlikniety = null;
+            if (Visible && !Modal)
+            {
+                ostatnioKlikniety = null;
+                DialogResult = DialogResult.None;
+            }
         }
 
         /// <summary>
@@ -88,7 +93,8 @@ namespace DRANEREL.Infrastructure
         {
             ToolStripItem klikniety = ostatnioKlikniety;
             ostatnioKlikniety = null;
-            if (!daneZmienione || zamknijBezPytania || klikniety == saveButton || klikniety == cancelButton)
+            // Okno niemodalne zamykane przez obsługę przycisku (PerformClick pod Mono nie zgłasza ItemClicked) ma ustawiony wynik
+            if (!daneZmienione || zamknijBezPytania || klikniety == saveButton || klikniety == cancelButton || (!Modal && DialogResult != DialogResult.None))
             {
                 return false;
             }
