@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using DRANEREL.Business;
 using DRANEREL.Infrastructure;
+using DRANEREL.UI.Controls;
 
 namespace DRANEREL.UI
 {

@@ -34,6 +34,15 @@ namespace DRANEREL.UI
             this.tsmiZakoncz = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKartoteki = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKlienci = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiObozyMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiSezony = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiObozy = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiUczestnicy = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiKasa = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiFaktury = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiKp = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiKw = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiSprzedazInna = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiUstawienia = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiDaneHufca = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiStawkiVat = new System.Windows.Forms.ToolStripMenuItem();
@@ -51,6 +60,8 @@ namespace DRANEREL.UI
             // 
             this.msMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiProgram,
+            this.tsmiObozyMenu,
+            this.tsmiKasa,
             this.tsmiKartoteki,
             this.tsmiUstawienia});
             this.msMenu.Location = new System.Drawing.Point(0, 0);
@@ -91,6 +102,73 @@ namespace DRANEREL.UI
             this.tsmiKlienci.Name = "tsmiKlienci";
             this.tsmiKlienci.Text = "&Klienci";
             this.tsmiKlienci.Click += new System.EventHandler(this.tsmiKlienci_Click);
+            // 
+            // tsmiObozyMenu
+            // 
+            this.tsmiObozyMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiSezony,
+            this.tsmiObozy,
+            this.tsmiUczestnicy});
+            this.tsmiObozyMenu.Name = "tsmiObozyMenu";
+            this.tsmiObozyMenu.Text = "&Obozy";
+            // 
+            // tsmiSezony
+            // 
+            this.tsmiSezony.Image = global::DRANEREL.Properties.Resources.sezon_64;
+            this.tsmiSezony.Name = "tsmiSezony";
+            this.tsmiSezony.Text = "&Sezony";
+            this.tsmiSezony.Click += new System.EventHandler(this.tsmiSezony_Click);
+            // 
+            // tsmiObozy
+            // 
+            this.tsmiObozy.Image = global::DRANEREL.Properties.Resources.oboz_24;
+            this.tsmiObozy.Name = "tsmiObozy";
+            this.tsmiObozy.Text = "&Obozy";
+            this.tsmiObozy.Click += new System.EventHandler(this.tsmiObozy_Click);
+            // 
+            // tsmiUczestnicy
+            // 
+            this.tsmiUczestnicy.Image = global::DRANEREL.Properties.Resources.uczestnik_24;
+            this.tsmiUczestnicy.Name = "tsmiUczestnicy";
+            this.tsmiUczestnicy.Text = "&Uczestnicy";
+            this.tsmiUczestnicy.Click += new System.EventHandler(this.tsmiUczestnicy_Click);
+            // 
+            // tsmiKasa
+            // 
+            this.tsmiKasa.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiFaktury,
+            this.tsmiKp,
+            this.tsmiKw,
+            this.tsmiSprzedazInna});
+            this.tsmiKasa.Name = "tsmiKasa";
+            this.tsmiKasa.Text = "K&asa";
+            // 
+            // tsmiFaktury
+            // 
+            this.tsmiFaktury.Image = global::DRANEREL.Properties.Resources.faktura_16;
+            this.tsmiFaktury.Name = "tsmiFaktury";
+            this.tsmiFaktury.Text = "&Faktury";
+            this.tsmiFaktury.Click += new System.EventHandler(this.tsmiFaktury_Click);
+            // 
+            // tsmiKp
+            // 
+            this.tsmiKp.Image = global::DRANEREL.Properties.Resources.kp_16;
+            this.tsmiKp.Name = "tsmiKp";
+            this.tsmiKp.Text = "K&P";
+            this.tsmiKp.Click += new System.EventHandler(this.tsmiKp_Click);
+            // 
+            // tsmiKw
+            // 
+            this.tsmiKw.Image = global::DRANEREL.Properties.Resources.kw_16;
+            this.tsmiKw.Name = "tsmiKw";
+            this.tsmiKw.Text = "K&W";
+            this.tsmiKw.Click += new System.EventHandler(this.tsmiKw_Click);
+            // 
+            // tsmiSprzedazInna
+            // 
+            this.tsmiSprzedazInna.Name = "tsmiSprzedazInna";
+            this.tsmiSprzedazInna.Text = "&Sprzedaż inna";
+            this.tsmiSprzedazInna.Click += new System.EventHandler(this.tsmiSprzedazInna_Click);
             // 
             // tsmiUstawienia
             // 
@@ -186,6 +264,15 @@ namespace DRANEREL.UI
         private System.Windows.Forms.ToolStripMenuItem tsmiZakoncz;
         private System.Windows.Forms.ToolStripMenuItem tsmiKartoteki;
         private System.Windows.Forms.ToolStripMenuItem tsmiKlienci;
+        private System.Windows.Forms.ToolStripMenuItem tsmiObozyMenu;
+        private System.Windows.Forms.ToolStripMenuItem tsmiSezony;
+        private System.Windows.Forms.ToolStripMenuItem tsmiObozy;
+        private System.Windows.Forms.ToolStripMenuItem tsmiUczestnicy;
+        private System.Windows.Forms.ToolStripMenuItem tsmiKasa;
+        private System.Windows.Forms.ToolStripMenuItem tsmiFaktury;
+        private System.Windows.Forms.ToolStripMenuItem tsmiKp;
+        private System.Windows.Forms.ToolStripMenuItem tsmiKw;
+        private System.Windows.Forms.ToolStripMenuItem tsmiSprzedazInna;
         private System.Windows.Forms.ToolStripMenuItem tsmiUstawienia;
         private System.Windows.Forms.ToolStripMenuItem tsmiDaneHufca;
         private System.Windows.Forms.ToolStripMenuItem tsmiStawkiVat;

@@ -56,6 +56,41 @@ namespace DRANEREL.UI
             OtworzOkno(new frmListaJednostekMiar());
         }
 
+        private void tsmiSezony_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaSezonow());
+        }
+
+        private void tsmiObozy_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaObozow(false, new Sezon()));
+        }
+
+        private void tsmiUczestnicy_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaUczestnikow(false, new Oboz()));
+        }
+
+        private void tsmiFaktury_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaFaktur(false));
+        }
+
+        private void tsmiKp_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaKp(false));
+        }
+
+        private void tsmiKw_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaKw(false));
+        }
+
+        private void tsmiSprzedazInna_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmKp(new Kp(), null, true, null));
+        }
+
         private void tsmiUzytkownicy_Click(object sender, EventArgs e)
         {
             OtworzOkno(new frmListaUzytkownikow());

@@ -23,24 +23,24 @@ namespace DRANEREL.Tests
         private const string PytanieOZapis = "Dane zostały zmienione. Czy wykonać operację \"Zapisz\"?";
 
         /// <summary>Wiersze listy: teksty kolumn rozdzielone "|".</summary>
-        private static string[] Wiersze(Form lista, string pole)
+        internal static string[] Wiersze(Form lista, string pole)
         {
-            return Ui(() => Pole<DRANERELListView>(lista, pole).Items.Cast<ListViewItem>()
+            return Ui(() => Pole<ListView>(lista, pole).Items.Cast<ListViewItem>()
                 .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray());
         }
 
-        private static void Zaznacz(Form lista, string pole, string tekst)
+        internal static void Zaznacz(Form lista, string pole, string tekst)
         {
             Ui(() => Pole<DRANERELListView>(lista, pole).Items.Cast<ListViewItem>().First(i => i.Text == tekst).Selected = true);
         }
 
-        private static void Szukaj(Form lista, string tekst)
+        internal static void Szukaj(Form lista, string tekst)
         {
             Wpisz(lista, "tbSzukaj", tekst);
             Kliknij(lista, "btnSzukaj");
         }
 
-        private static string Tekst(object okno, string pole)
+        internal static string Tekst(object okno, string pole)
         {
             return Ui(() => Pole<Control>(okno, pole).Text);
         }
@@ -61,7 +61,7 @@ namespace DRANEREL.Tests
         /// Kliknięcie myszą przycisku paska: ToolStrip.ItemClicked, potem Click. Kliknij woła samo PerformClick,
         /// które w Mono nie zgłasza ItemClicked (jak skrót klawiszowy), więc zmienione okno zapytałoby o zapis.
         /// </summary>
-        private static void KliknijMysza(Form okno, string przycisk)
+        internal static void KliknijMysza(Form okno, string przycisk)
         {
             ToolStripItem p = Pole<ToolStripItem>(okno, przycisk);
             Pozniej(() =>
@@ -77,7 +77,7 @@ namespace DRANEREL.Tests
             return Ui(() => okno.IsDisposed || !okno.Visible);
         }
 
-        private static void CzekajNaZamkniecie(Form okno)
+        internal static void CzekajNaZamkniecie(Form okno)
         {
             Czekaj(() => Zamkniete(okno) ? okno : null);
         }

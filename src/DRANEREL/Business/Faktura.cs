@@ -247,7 +247,7 @@ namespace DRANEREL.Business
         }
         public void DeleteFromDB()
         {
-            if (this.KliId > 0)
+            if (this.FaktId > 0)
             {
                 Controller.Instance.Adapter.UsunFakture(this);
                 Controller.Instance.Notifier.Notify(new Notification(this, NotificationType.Deleted));

@@ -93,7 +93,7 @@ namespace DRANEREL.UI {
       if (notification.Obj is Kp) {
         Kp tmpKp = (Kp)notification.Obj;
         if (tmpKp.KpId == kp.KpId) {
-          if (notification.NotificationType == NotificationType.Realoaded) {
+          if (notification.NotificationType == NotificationType.Added) {
             kp.Assign(tmpKp);
             WyswietKp();
           } else if (notification.NotificationType == NotificationType.Modified) {

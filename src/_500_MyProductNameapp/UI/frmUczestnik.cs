@@ -136,7 +136,7 @@ namespace DRANEREL.UI
                 Uczestnik uczestnik = (Uczestnik)notification.Obj;
                 if (uczestnik.UczeId == this.uczestnik.UczeId)
                 {
-                    if (notification.NotificationType == NotificationType.NewInserted)
+                    if (notification.NotificationType == NotificationType.Added)
                     {
                         this.uczestnik.Assign(uczestnik);
                         this.WyswietlUczestnika();

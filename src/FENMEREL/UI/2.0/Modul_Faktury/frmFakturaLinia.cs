@@ -616,7 +616,6 @@ namespace DRANEREL.UI
 
         private void tsbZapisz_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.OK;
 
             if (ZapiszLinieFaktury())
             {                

@@ -478,7 +478,7 @@ namespace DRANEREL.UI
 			if( notification.Obj is Kw ) {
 				Kw PowiadomienieKw = ( Kw )notification.Obj;
 				if( PowiadomienieKw.KwId == kw.KwId ) {
-					if( notification.NotificationType == NotificationType.ModifiedFromChildWindow ) {
+					if( notification.NotificationType == NotificationType.Added ) {
 						kw.Assign( PowiadomienieKw );
 						WyswietKw();
 						return;

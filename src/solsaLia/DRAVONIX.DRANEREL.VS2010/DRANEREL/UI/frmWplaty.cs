@@ -125,7 +125,7 @@ namespace DRANEREL.UI
                 }
 
                 Kp kp = new Kp();
-                frmKp okno = new frmKp(kp, w, false);
+                frmKp okno = new frmKp(kp, w, false, null);
                 OpenChildWindow(okno);
 
             }
@@ -154,7 +154,7 @@ namespace DRANEREL.UI
 
                 Faktura faktura = new Faktura();
 
-                frmFaktura okno = new frmFaktura(faktura, wplaty);
+                frmFaktura okno = new frmFaktura(faktura, wplaty, null);
 
                 OpenChildWindow(okno);
 
@@ -195,7 +195,7 @@ namespace DRANEREL.UI
                 }
 
                 Kw kw = new Kw();
-                frmKw okno = new frmKw(kw, w);
+                frmKw okno = new frmKw(kw, w, null);
                 OpenChildWindow(okno);
 
             }
