@@ -1560,7 +1560,7 @@ namespace DRANEREL.UI
                 Business.Instruktor instruktorZalezny = (Instruktor)notification.Obj;
                 if (instruktorZalezny.InstId == instruktor.InstId)
                 {
-                    if (notification.NotificationType == NotificationType.Refresh)
+                    if (notification.NotificationType == NotificationType.Added)
                     {
                         instruktor.Assign(instruktorZalezny);
                         WyswietlInstruktora();

@@ -34,6 +34,7 @@ namespace DRANEREL.UI
             this.tsmiZakoncz = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKartoteki = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKlienci = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiInstruktorzy = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiInwentaryzacja = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKontaInwentarzowe = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiMiejsca = new System.Windows.Forms.ToolStripMenuItem();
@@ -56,6 +57,7 @@ namespace DRANEREL.UI
             this.msMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiProgram,
             this.tsmiKartoteki,
+            this.tsmiInstruktorzy,
             this.tsmiInwentaryzacja,
             this.tsmiUstawienia});
             this.msMenu.Location = new System.Drawing.Point(0, 0);
@@ -96,6 +98,13 @@ namespace DRANEREL.UI
             this.tsmiKlienci.Name = "tsmiKlienci";
             this.tsmiKlienci.Text = "&Klienci";
             this.tsmiKlienci.Click += new System.EventHandler(this.tsmiKlienci_Click);
+            // 
+            // tsmiInstruktorzy
+            // 
+            this.tsmiInstruktorzy.Name = "tsmiInstruktorzy";
+            this.tsmiInstruktorzy.Text = "I&nstruktorzy";
+            this.tsmiInstruktorzy.Click += new System.EventHandler(this.tsmiInstruktorzy_Click);
+            // 
             // tsmiInwentaryzacja
             // 
             this.tsmiInwentaryzacja.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -219,6 +228,7 @@ namespace DRANEREL.UI
         private System.Windows.Forms.ToolStripMenuItem tsmiZakoncz;
         private System.Windows.Forms.ToolStripMenuItem tsmiKartoteki;
         private System.Windows.Forms.ToolStripMenuItem tsmiKlienci;
+        private System.Windows.Forms.ToolStripMenuItem tsmiInstruktorzy;
         private System.Windows.Forms.ToolStripMenuItem tsmiInwentaryzacja;
         private System.Windows.Forms.ToolStripMenuItem tsmiKontaInwentarzowe;
         private System.Windows.Forms.ToolStripMenuItem tsmiMiejsca;

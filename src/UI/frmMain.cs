@@ -66,6 +66,11 @@ namespace DRANEREL.UI
             OtworzOkno(new frmUstawHaslo(Controller.Instance.Uzytkownik.GetCopy()));
         }
 
+        private void tsmiInstruktorzy_Click(object sender, EventArgs e)
+        {
+            OtworzOkno(new frmListaInstruktorow(false));
+        }
+
         private void tsmiKontaInwentarzowe_Click(object sender, EventArgs e)
         {
             OtworzOkno(new frmInwentaryzacjaKontoLista(false));

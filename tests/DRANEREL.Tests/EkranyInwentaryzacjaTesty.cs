@@ -20,13 +20,13 @@ namespace DRANEREL.Tests
     [Collection("Program")]
     public class EkranyInwentaryzacjaTesty
     {
-        private static string[] Kolumna(Form okno, string lista, int kolumna)
+        internal static string[] Kolumna(Form okno, string lista, int kolumna)
         {
             return Ui(() => Pole<ListView>(okno, lista).Items.Cast<ListViewItem>().Select(i => i.SubItems[kolumna].Text).ToArray());
         }
 
         /// <summary>Zaznacza jedyny wiersz listy, w którego kolumnie jest podany tekst.</summary>
-        private static void Zaznacz(Form okno, string lista, int kolumna, string tekst)
+        internal static void Zaznacz(Form okno, string lista, int kolumna, string tekst)
         {
             Ui(() =>
             {
@@ -63,7 +63,7 @@ namespace DRANEREL.Tests
         /// Klika przycisk wydruku lub podglądu i sprawdza, że do stubs/lp (lp.log) lub stubs/xdg-open (xdg-open.log)
         /// trafił w jednej kopii dokument z podanego szablonu z podanymi tekstami.
         /// </summary>
-        private static void Wydruk(bool podglad, Form okno, string przycisk, string szablon, params string[] teksty)
+        internal static void Wydruk(bool podglad, Form okno, string przycisk, string szablon, params string[] teksty)
         {
             string log = Path.Combine(Environment.GetEnvironmentVariable("DRANEREL_LP"), podglad ? "xdg-open.log" : "lp.log");
             Func<string[]> wiersze = () => File.Exists(log) ? File.ReadAllLines(log) : new string[0];

@@ -22,30 +22,30 @@ namespace DRANEREL.Tests
         private const string PytanieOZapis = "Dane zostały zmienione. Czy wykonać operację \"Zapisz\"?";
 
         /// <summary>Wiersze listy: teksty kolumn rozdzielone "|".</summary>
-        private static string[] Wiersze(Form lista, string pole)
+        internal static string[] Wiersze(Form lista, string pole)
         {
             return Ui(() => Pole<DRANERELListView>(lista, pole).Items.Cast<ListViewItem>()
                 .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray());
         }
 
-        private static void Zaznacz(Form lista, string pole, string tekst)
+        internal static void Zaznacz(Form lista, string pole, string tekst)
         {
             Ui(() => Pole<DRANERELListView>(lista, pole).Items.Cast<ListViewItem>().First(i => i.Text == tekst).Selected = true);
         }
 
-        private static void Szukaj(Form lista, string tekst)
+        internal static void Szukaj(Form lista, string tekst)
         {
             Wpisz(lista, "tbSzukaj", tekst);
             Kliknij(lista, "btnSzukaj");
         }
 
-        private static string Tekst(object okno, string pole)
+        internal static string Tekst(object okno, string pole)
         {
             return Ui(() => Pole<Control>(okno, pole).Text);
         }
 
         /// <summary>Wpisuje tekst w pole mające fokus, tak jak użytkownik (UserInputObserver liczy tylko takie zmiany).</summary>
-        private static void WpiszZFokusem(Form okno, string pole, string tekst)
+        internal static void WpiszZFokusem(Form okno, string pole, string tekst)
         {
             Ui(() =>
             {
@@ -56,12 +56,24 @@ namespace DRANEREL.Tests
             });
         }
 
+        /// <summary>Wybiera plik w pokazanym oknie dialogowym pliku Mono (pole okna o podanej nazwie).</summary>
+        internal static void WybierzPlik(Form okno, string dialog, string plik)
+        {
+            FileDialog d = Pole<FileDialog>(okno, dialog);
+            Czekaj(() => Ui(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")));
+            Ui(() =>
+            {
+                Pole<ComboBox>(d, "fileNameComboBox").Text = plik;
+                Pole<Button>(d, "openSaveButton").PerformClick();
+            });
+        }
+
         private static bool Zamkniete(Form okno)
         {
             return Ui(() => okno.IsDisposed || !okno.Visible);
         }
 
-        private static void CzekajNaZamkniecie(Form okno)
+        internal static void CzekajNaZamkniecie(Form okno)
         {
             Czekaj(() => Zamkniete(okno) ? okno : null);
         }
@@ -182,13 +194,7 @@ namespace DRANEREL.Tests
             Wpisz(hufiec, "tbFakturaNumeracjaKorekt", "KOR/[NR]/[RRRR]");
             Wpisz(hufiec, "tbInstruktorKwotaSkladkiMies", "15,50");
             Kliknij(hufiec, "btnFakturaLogoWczytajZPliku");
-            OpenFileDialog dialog = Pole<OpenFileDialog>(hufiec, "ofdLogo");
-            Czekaj(() => Ui(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")));
-            Ui(() =>
-            {
-                Pole<ComboBox>(dialog, "fileNameComboBox").Text = plik;
-                Pole<Button>(dialog, "openSaveButton").PerformClick();
-            });
+            WybierzPlik(hufiec, "ofdLogo", plik);
             Kliknij(hufiec, "tsbZapisz");
             CzekajNaZamkniecie(hufiec);
 
