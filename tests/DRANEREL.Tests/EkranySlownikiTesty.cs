@@ -24,7 +24,7 @@ namespace DRANEREL.Tests
         /// <summary>Wiersze listy: teksty kolumn rozdzielone "|".</summary>
         internal static string[] Wiersze(Form lista, string pole)
         {
-            return Ui(() => Pole<DRANERELListView>(lista, pole).Items.Cast<ListViewItem>()
+            return Ui(() => Pole<ListView>(lista, pole).Items.Cast<ListViewItem>()
                 .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray());
         }
 
@@ -45,7 +45,7 @@ namespace DRANEREL.Tests
         }
 
         /// <summary>Wpisuje tekst w pole mające fokus, tak jak użytkownik (UserInputObserver liczy tylko takie zmiany).</summary>
-        internal static void WpiszZFokusem(Form okno, string pole, string tekst)
+        private static void WpiszZFokusem(Form okno, string pole, string tekst)
         {
             Ui(() =>
             {
