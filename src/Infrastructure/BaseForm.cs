@@ -93,8 +93,10 @@ namespace DRANEREL.Infrastructure
         {
             ToolStripItem klikniety = ostatnioKlikniety;
             ostatnioKlikniety = null;
-            // Okno niemodalne zamykane przez obsługę przycisku (PerformClick pod Mono nie zgłasza ItemClicked) ma ustawiony wynik
-            if (!daneZmienione || zamknijBezPytania || klikniety == saveButton || klikniety == cancelButton || (!Modal && DialogResult != DialogResult.None))
+            // Okno niemodalne zamykane przez obsługę przycisku (PerformClick pod Mono nie zgłasza ItemClicked) ma ustawiony wynik;
+            // okno modalne ma wynik OK tylko od obsługi przycisku akceptacji (np. Enter w ostatnim polu), nie od zamknięcia krzyżykiem
+            if (!daneZmienione || zamknijBezPytania || klikniety == saveButton || klikniety == cancelButton || (!Modal && DialogResult != DialogResult.None)
+                || (Modal && DialogResult == DialogResult.OK))
             {
                 return false;
             }

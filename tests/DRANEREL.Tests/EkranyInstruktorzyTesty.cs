@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DRANEREL.Business;
 using DRANEREL.Infrastructure;
@@ -69,7 +70,14 @@ namespace DRANEREL.Tests
             Kliknij(okno, "btnOdznaczenieInstruktoraNowe");
             WpiszIZatwierdz<frmInstruktorOdznaczenie>("tbOdznaczenie", "Krzyż za Zasługi", "tbRozkaz", "L 3/2015");
             Kliknij(okno, "btnUprawnienieInstruktoraNowe");
-            WpiszIZatwierdz<frmInstruktorUprawnienie>("tbUprawnienie", "wychowawca", "tbNumerZaswiadczenia", "12/2012", "tbWydanePrzez", "Kuratorium");
+            frmInstruktorUprawnienie uprawnienie = Okno<frmInstruktorUprawnienie>();
+            Wpisz(uprawnienie, "tbUprawnienie", "wychowawca");
+            Wpisz(uprawnienie, "tbNumerZaswiadczenia", "12/2012");
+            WpiszZFokusem(uprawnienie, "tbWydanePrzez", "Kuratorium");
+            // Enter w ostatnim polu zatwierdza, bez pytania o zapis zmian
+            Pozniej(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Pole<Control>(uprawnienie, "tbWydanePrzez"), new object[] { new KeyEventArgs(Keys.Return) }));
+            CzekajNaZamkniecie(uprawnienie);
             Kliknij(okno, "tsbZapisz");
             CzekajNaZamkniecie(okno);
             Assert.StartsWith("1|Kadrowa|Ewa|hm.|", Wiersze(lista, "lvInstruktorzy").Single());
@@ -200,6 +208,30 @@ namespace DRANEREL.Tests
                 Wydruk(podglad, lista, "tsmiWydrukListaInstruktorow" + p, "lista_instruktorow", "Drukowska Anna");
                 Wydruk(podglad, lista, "tsmiWydrukStanOplatInstruktorow" + p, "stan_oplat_instruktorow", "Drukowska Anna", "29-02-2024");
             }
+            ZamknijOkna();
+        }
+
+        [Fact]
+        public void ZerowaSkladkaIUsuniecieInstruktoraZeSkladkamiSaOdrzucane()
+        {
+            Ui(() => DaneInstruktorzyInwentaryzacjaTesty.NowyInstruktor("Odmowna", new DateTime(2024, 1, 31)));
+            frmListaInstruktorow lista = ListaInstruktorow("odmowna");
+            Zaznacz(lista, "lvInstruktorzy", 1, "Odmowna");
+            Kliknij(lista, "tsbDodajWplate");
+            frmWplataInstruktora wplata = Okno<frmWplataInstruktora>();
+            Wpisz(wplata, "tbMiesiecy", "0");
+            Kliknij(wplata, "tsbZapisz");
+            Assert.Equal("Kwota musi być większa od zera.", Komunikat());
+            Wpisz(wplata, "tbKwota", "5");
+            Wpisz(wplata, "tbNumerPrzelewu", "PRZ-ODM");
+            Kliknij(wplata, "tsbZapisz");
+            CzekajNaZamkniecie(wplata);
+
+            Zaznacz(lista, "lvInstruktorzy", 1, "Odmowna");
+            Kliknij(lista, "tsbUsun");
+            Assert.Equal("Usunąć tego instruktora?", Komunikat(DialogResult.Yes));
+            Assert.Equal("Nie można usunąć, bo są z tym powiązane inne dane (wplata_instruktora).", Komunikat());
+            Assert.Single(Wiersze(lista, "lvInstruktorzy"));
             ZamknijOkna();
         }
     }

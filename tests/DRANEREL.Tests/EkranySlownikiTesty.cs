@@ -45,7 +45,7 @@ namespace DRANEREL.Tests
         }
 
         /// <summary>Wpisuje tekst w pole mające fokus, tak jak użytkownik (UserInputObserver liczy tylko takie zmiany).</summary>
-        private static void WpiszZFokusem(Form okno, string pole, string tekst)
+        internal static void WpiszZFokusem(Form okno, string pole, string tekst)
         {
             Ui(() =>
             {
