@@ -34,6 +34,7 @@ namespace DRANEREL.UI
             this.tsmiZakoncz = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKartoteki = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKlienci = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiInstruktorzy = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiInwentaryzacja = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKontaInwentarzowe = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiMiejsca = new System.Windows.Forms.ToolStripMenuItem();
@@ -67,6 +68,7 @@ namespace DRANEREL.UI
             this.tsmiObozyMenu,
             this.tsmiKasa,
             this.tsmiKartoteki,
+            this.tsmiInstruktorzy,
             this.tsmiInwentaryzacja,
             this.tsmiUstawienia});
             this.msMenu.Location = new System.Drawing.Point(0, 0);
@@ -107,6 +109,13 @@ namespace DRANEREL.UI
             this.tsmiKlienci.Name = "tsmiKlienci";
             this.tsmiKlienci.Text = "&Klienci";
             this.tsmiKlienci.Click += new System.EventHandler(this.tsmiKlienci_Click);
+            // 
+            // tsmiInstruktorzy
+            // 
+            this.tsmiInstruktorzy.Name = "tsmiInstruktorzy";
+            this.tsmiInstruktorzy.Text = "I&nstruktorzy";
+            this.tsmiInstruktorzy.Click += new System.EventHandler(this.tsmiInstruktorzy_Click);
+            // 
             // tsmiInwentaryzacja
             // 
             this.tsmiInwentaryzacja.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -297,6 +306,7 @@ namespace DRANEREL.UI
         private System.Windows.Forms.ToolStripMenuItem tsmiZakoncz;
         private System.Windows.Forms.ToolStripMenuItem tsmiKartoteki;
         private System.Windows.Forms.ToolStripMenuItem tsmiKlienci;
+        private System.Windows.Forms.ToolStripMenuItem tsmiInstruktorzy;
         private System.Windows.Forms.ToolStripMenuItem tsmiInwentaryzacja;
         private System.Windows.Forms.ToolStripMenuItem tsmiKontaInwentarzowe;
         private System.Windows.Forms.ToolStripMenuItem tsmiMiejsca;

@@ -45,7 +45,7 @@ namespace DRANEREL.Tests
         }
 
         /// <summary>Wpisuje tekst w pole mające fokus, tak jak użytkownik (UserInputObserver liczy tylko takie zmiany).</summary>
-        private static void WpiszZFokusem(Form okno, string pole, string tekst)
+        internal static void WpiszZFokusem(Form okno, string pole, string tekst)
         {
             Ui(() =>
             {
@@ -53,6 +53,18 @@ namespace DRANEREL.Tests
                 kontrolka.Focus();
                 Assert.True(kontrolka.Focused);
                 kontrolka.Text = tekst;
+            });
+        }
+
+        /// <summary>Wybiera plik w pokazanym oknie dialogowym pliku Mono (pole okna o podanej nazwie).</summary>
+        internal static void WybierzPlik(Form okno, string dialog, string plik)
+        {
+            FileDialog d = Pole<FileDialog>(okno, dialog);
+            Czekaj(() => Ui(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")));
+            Ui(() =>
+            {
+                Pole<ComboBox>(d, "fileNameComboBox").Text = plik;
+                Pole<Button>(d, "openSaveButton").PerformClick();
             });
         }
 
@@ -182,13 +194,7 @@ namespace DRANEREL.Tests
             Wpisz(hufiec, "tbFakturaNumeracjaKorekt", "KOR/[NR]/[RRRR]");
             Wpisz(hufiec, "tbInstruktorKwotaSkladkiMies", "15,50");
             Kliknij(hufiec, "btnFakturaLogoWczytajZPliku");
-            OpenFileDialog dialog = Pole<OpenFileDialog>(hufiec, "ofdLogo");
-            Czekaj(() => Ui(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")));
-            Ui(() =>
-            {
-                Pole<ComboBox>(dialog, "fileNameComboBox").Text = plik;
-                Pole<Button>(dialog, "openSaveButton").PerformClick();
-            });
+            WybierzPlik(hufiec, "ofdLogo", plik);
             Kliknij(hufiec, "tsbZapisz");
             CzekajNaZamkniecie(hufiec);
 
