@@ -1,10 +1,15 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DRANEREL.Infrastructure;
 using DRANEREL.UI;
+using DRANEREL.UI.Controls;
 using Xunit;
 
 namespace DRANEREL.Tests
@@ -157,6 +162,135 @@ namespace DRANEREL.Tests
                 Pole<System.Collections.Generic.List<IObserver>>(Controller.Instance.Notifier, "observerList").RemoveAll(o => o is Control && ((Control)o).IsDisposed);
             });
         }
+
+        #region Listy, pola, okna dialogowe
+
+        /// <summary>Wiersze listy: teksty kolumn rozdzielone "|".</summary>
+        public static string[] Wiersze(Form lista, string pole)
+        {
+            return Ui(() => Pole<ListView>(lista, pole).Items.Cast<ListViewItem>()
+                .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray());
+        }
+
+        public static string[] Kolumna(Form okno, string lista, int kolumna)
+        {
+            return Ui(() => Pole<ListView>(okno, lista).Items.Cast<ListViewItem>().Select(i => i.SubItems[kolumna].Text).ToArray());
+        }
+
+        /// <summary>Zaznacza jedyny wiersz listy, w którego kolumnie jest podany tekst.</summary>
+        public static void Zaznacz(Form okno, string lista, int kolumna, string tekst)
+        {
+            Ui(() =>
+            {
+                ListViewItem wiersz = Pole<ListView>(okno, lista).Items.Cast<ListViewItem>().Single(i => i.SubItems[kolumna].Text == tekst);
+                foreach (ListViewItem i in wiersz.ListView.Items)
+                    i.Selected = i == wiersz;
+            });
+        }
+
+        public static void Ustaw(Form okno, string pole, int id)
+        {
+            Ui(() => Pole<DRANERELComboBox>(okno, pole).SelectedId = id);
+        }
+
+        public static void Szukaj(Form lista, string tekst)
+        {
+            Wpisz(lista, "tbSzukaj", tekst);
+            Kliknij(lista, "btnSzukaj");
+        }
+
+        public static string Tekst(object okno, string pole)
+        {
+            return Ui(() => Pole<Control>(okno, pole).Text);
+        }
+
+        /// <summary>Wpisuje tekst w pole mające fokus, tak jak użytkownik (UserInputObserver liczy tylko takie zmiany).</summary>
+        public static void WpiszZFokusem(Form okno, string pole, string tekst)
+        {
+            Ui(() =>
+            {
+                Control kontrolka = Pole<Control>(okno, pole);
+                kontrolka.Focus();
+                Assert.True(kontrolka.Focused);
+                kontrolka.Text = tekst;
+            });
+        }
+
+        /// <summary>Wybiera plik w pokazanym oknie dialogowym pliku Mono (pole okna o podanej nazwie).</summary>
+        public static void WybierzPlik(Form okno, string dialog, string plik)
+        {
+            FileDialog d = Pole<FileDialog>(okno, dialog);
+            Czekaj(() => Ui(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")));
+            Ui(() =>
+            {
+                Pole<ComboBox>(d, "fileNameComboBox").Text = plik;
+                Pole<Button>(d, "openSaveButton").PerformClick();
+            });
+        }
+
+        public static bool Zamkniete(Form okno)
+        {
+            return Ui(() => okno.IsDisposed || !okno.Visible);
+        }
+
+        public static void CzekajNaZamkniecie(Form okno)
+        {
+            Czekaj(() => Zamkniete(okno) ? okno : null);
+        }
+
+        #endregion
+
+        #region Wydruki
+
+        private static readonly XNamespace W = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
+
+        public class Dokument
+        {
+            public string Plik;
+            public int Kopie;
+            public Dictionary<string, byte[]> Czesci;
+            /// <summary>Akapity spoza tabel i wiersze tabel (komórki rozdzielone " | "): treść, potem stopki</summary>
+            public List<string> Wiersze;
+        }
+
+        /// <summary>
+        /// Dokument, który trafił do lp albo do podglądu po akcji testu (kliknięcie w oknie, odpowiedź na komunikat).
+        /// </summary>
+        public static Dokument Wydrukowany(Action akcja, bool podglad = false)
+        {
+            string log = Path.Combine(Environment.GetEnvironmentVariable("DRANEREL_LP"), podglad ? "xdg-open.log" : "lp.log");
+            Func<string[]> linie = () => File.Exists(log) ? File.ReadAllLines(log) : new string[0];
+            int bylo = linie().Length;
+            akcja();
+            string linia = Czekaj(() => linie().Skip(bylo).FirstOrDefault());
+            Dokument d = new Dokument { Kopie = podglad ? 0 : int.Parse(linia.Split(' ')[0]), Plik = podglad ? linia : linia.Substring(linia.IndexOf(' ') + 1) };
+            using (ZipArchive zip = new ZipArchive(File.OpenRead(d.Plik)))
+                d.Czesci = zip.Entries.ToDictionary(e => e.FullName, e => { MemoryStream ms = new MemoryStream(); using (Stream s = e.Open()) s.CopyTo(ms); return ms.ToArray(); });
+            d.Wiersze = d.Czesci.Where(c => c.Key == "word/document.xml" || c.Key.StartsWith("word/footer")).OrderBy(c => c.Key != "word/document.xml")
+                .SelectMany(c => XDocument.Load(new MemoryStream(c.Value)).Descendants().Where(e => e.Name == W + "tr" || e.Name == W + "p" && !e.Ancestors(W + "tr").Any()))
+                .Select(Tekst).ToList();
+            return d;
+        }
+
+        /// <summary>Dokument, który trafił do lp (jedna kopia) albo do podglądu po kliknięciu przycisku okna: szablon i teksty.</summary>
+        public static void Wydruk(bool podglad, Form okno, string przycisk, string szablon, params string[] teksty)
+        {
+            Dokument d = Wydrukowany(() => Kliknij(okno, przycisk), podglad);
+            Assert.Equal(podglad ? 0 : 1, d.Kopie);
+            Assert.StartsWith("DRANEREL_" + szablon + "_", Path.GetFileName(d.Plik));
+            string tekst = string.Join(" ", d.Wiersze);
+            foreach (string t in teksty)
+                Assert.Contains(t, tekst);
+        }
+
+        private static string Tekst(XElement e)
+        {
+            if (e.Name == W + "tr")
+                return string.Join(" | ", e.Elements(W + "tc").Select(tc => string.Join(" ", tc.Elements(W + "p").Select(Tekst))));
+            return string.Concat(e.Descendants().Select(x => x.Name == W + "t" ? x.Value : x.Name == W + "br" ? "\n" : string.Empty));
+        }
+
+        #endregion
     }
 
     [CollectionDefinition("Program")]

@@ -11,8 +11,6 @@ using DRANEREL.UI;
 using DRANEREL.UI.Controls;
 using Xunit;
 using static DRANEREL.Tests.Aplikacja;
-using static DRANEREL.Tests.EkranySlownikiTesty;
-using static DRANEREL.Tests.EkranyInwentaryzacjaTesty;
 
 namespace DRANEREL.Tests
 {
@@ -56,7 +54,7 @@ namespace DRANEREL.Tests
             Kliknij(okno, "btnWybierzZListyKlientow");
             frmListaKlientow klienci = Okno<frmListaKlientow>();
             Szukaj(klienci, "kadrowa");
-            Zaznacz(klienci, "lvKlienci", "Kadrowa");
+            Zaznacz(klienci, "lvKlienci", 0, "Kadrowa");
             Ui(() => Pole<SelectCloseToolStrip>(klienci, "tsAkcje").SelectButton.PerformClick());
             Assert.Equal("600700800", Tekst(Pole<UserControl>(okno, "ucKlient"), "tbTelefon1"));
             Kliknij(okno, "tsbZdjecieWczytajZPliku");

@@ -1,13 +1,9 @@
 using System;
 using System.Globalization;
-using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using DRANEREL.Business;
 using DRANEREL.UI;
-using DRANEREL.UI.Controls;
 using Xunit;
 using static DRANEREL.Tests.Aplikacja;
 using static DRANEREL.Tests.DaneInstruktorzyInwentaryzacjaTesty;
@@ -20,27 +16,6 @@ namespace DRANEREL.Tests
     [Collection("Program")]
     public class EkranyInwentaryzacjaTesty
     {
-        internal static string[] Kolumna(Form okno, string lista, int kolumna)
-        {
-            return Ui(() => Pole<ListView>(okno, lista).Items.Cast<ListViewItem>().Select(i => i.SubItems[kolumna].Text).ToArray());
-        }
-
-        /// <summary>Zaznacza jedyny wiersz listy, w którego kolumnie jest podany tekst.</summary>
-        internal static void Zaznacz(Form okno, string lista, int kolumna, string tekst)
-        {
-            Ui(() =>
-            {
-                ListViewItem wiersz = Pole<ListView>(okno, lista).Items.Cast<ListViewItem>().Single(i => i.SubItems[kolumna].Text == tekst);
-                foreach (ListViewItem i in wiersz.ListView.Items)
-                    i.Selected = i == wiersz;
-            });
-        }
-
-        private static void Wybierz(Form okno, string pole, int id)
-        {
-            Ui(() => Pole<DRANERELComboBox>(okno, pole).SelectedId = id);
-        }
-
         /// <summary>Okno otwarte przyciskiem listy kont przy koncie o podanym numerze.</summary>
         private static T ZKonta<T>(string numer, string przycisk) where T : Form
         {
@@ -57,31 +32,6 @@ namespace DRANEREL.Tests
         {
             string napis = Ui(() => Pole<Label>(konta, "lblWatosc").Text);
             return decimal.Parse(napis.Substring(napis.IndexOf(": ") + 2).Replace(" zł", string.Empty), NumberStyles.Number, CultureInfo.CurrentCulture);
-        }
-
-        /// <summary>
-        /// Klika przycisk wydruku lub podglądu i sprawdza, że do stubs/lp (lp.log) lub stubs/xdg-open (xdg-open.log)
-        /// trafił w jednej kopii dokument z podanego szablonu z podanymi tekstami.
-        /// </summary>
-        internal static void Wydruk(bool podglad, Form okno, string przycisk, string szablon, params string[] teksty)
-        {
-            string log = Path.Combine(Environment.GetEnvironmentVariable("DRANEREL_LP"), podglad ? "xdg-open.log" : "lp.log");
-            Func<string[]> wiersze = () => File.Exists(log) ? File.ReadAllLines(log) : new string[0];
-            int przed = wiersze().Length;
-            Kliknij(okno, przycisk);
-            string plik = Czekaj(() => wiersze().Skip(przed).FirstOrDefault());
-            if (!podglad)
-            {
-                Assert.StartsWith("1 /", plik);
-                plik = plik.Substring(2);
-            }
-            Assert.StartsWith("DRANEREL_" + szablon + "_", Path.GetFileName(plik));
-            using (ZipArchive docx = new ZipArchive(File.OpenRead(plik)))
-            {
-                string tekst = string.Join(" ", XDocument.Load(docx.GetEntry("word/document.xml").Open()).Descendants().Where(e => e.Name.LocalName == "t").Select(e => e.Value));
-                foreach (string t in teksty)
-                    Assert.Contains(t, tekst);
-            }
         }
 
         [Fact]
@@ -177,14 +127,14 @@ namespace DRANEREL.Tests
             frmInwentaryzacjaKsiazkaInwentarzowa ksiazka = ZKonta<frmInwentaryzacjaKsiazkaInwentarzowa>("K-E9KS", "tsbKsiazkaInwentarzowa");
             Assert.Equal(new[] { "2", "3" }, Kolumna(ksiazka, "lvInwentaryzacjaOperacja", 1));
 
-            Wybierz(ksiazka, "cmbSymbol", symbolA);
+            Ustaw(ksiazka, "cmbSymbol", symbolA);
             Kliknij(ksiazka, "btnSzukaj");
             Assert.Equal(new[] { "3" }, Kolumna(ksiazka, "lvInwentaryzacjaOperacja", 1));
             Ui(() => Pole<CheckBox>(ksiazka, "cbPokazZlikwidowane").Checked = true);
             Assert.Equal(new[] { "1", "3", "4" }, Kolumna(ksiazka, "lvInwentaryzacjaOperacja", 1));
 
-            Wybierz(ksiazka, "cmbSymbol", 0);
-            Wybierz(ksiazka, "cmbMiejsce", miejsceY);
+            Ustaw(ksiazka, "cmbSymbol", 0);
+            Ustaw(ksiazka, "cmbMiejsce", miejsceY);
             Kliknij(ksiazka, "btnSzukaj");
             Assert.Equal(new[] { "2", "3" }, Kolumna(ksiazka, "lvInwentaryzacjaOperacja", 1));
             Wpisz(ksiazka, "tbSzukaj", "łatana");
@@ -217,7 +167,7 @@ namespace DRANEREL.Tests
             Kliknij(miejsce, "tsbZapisz");
             Assert.Equal(new[] { "S-E9OP - Kajak", "Przystań E9OP" },
                 Ui(() => new[] { Pole<ComboBox>(operacja, "cmbSymbolInwentarzowy").Text, Pole<ComboBox>(operacja, "cmbMiejsce").Text }));
-            Wybierz(operacja, "cmbJednostkaMiary", jednostka);
+            Ustaw(operacja, "cmbJednostkaMiary", jednostka);
             Wpisz(operacja, "tbIlosc", "5");
             Wpisz(operacja, "tbCenaJednostkowa", "12,50");
             Assert.Equal("62,50", Ui(() => Pole<TextBox>(operacja, "tbWartosc").Text));
@@ -261,7 +211,7 @@ namespace DRANEREL.Tests
             Kliknij(ksiazka, "tsbPrzeniesienie");
             frmInwentaryzacjaOperacjaPrzeniesienie przeniesienie = Okno<frmInwentaryzacjaOperacjaPrzeniesienie>();
             Wpisz(przeniesienie, "tbIlosc", "1");
-            Wybierz(przeniesienie, "cmbMiejsce", harcowka);
+            Ustaw(przeniesienie, "cmbMiejsce", harcowka);
             Wpisz(przeniesienie, "tbUwagi", "na zbiórki");
             Kliknij(przeniesienie, "tsbZapisz");
 
@@ -334,7 +284,7 @@ namespace DRANEREL.Tests
             {
                 Kliknij(Glowne, "tsmiArkuszSpisuZNatury");
                 frmInwentaryzacjaArkuszSpisuZNatury arkusz = Okno<frmInwentaryzacjaArkuszSpisuZNatury>();
-                Wybierz(arkusz, "cmbMiejsce", magazyn);
+                Ustaw(arkusz, "cmbMiejsce", magazyn);
                 Wpisz(arkusz, "tbImieINazwiskoOsobyOdpowiedzialnej", "Jan Spisowy");
                 Wydruk(podglad, arkusz, podglad ? "tsbPodglad" : "tsbDrukuj", "arkusz_spisu_z_natury",
                     "Magazyn E9DR, Leśna 1", "Jan Spisowy", "K-E9DR", "Namiot E9DR", "120,00");

@@ -7,7 +7,6 @@ using DRANEREL.UI;
 using DRANEREL.UI.Controls;
 using Xunit;
 using static DRANEREL.Tests.Aplikacja;
-using static DRANEREL.Tests.EkranySlownikiTesty;
 using static DRANEREL.Tests.WydrukiTesty;
 
 namespace DRANEREL.Tests
@@ -48,11 +47,6 @@ namespace DRANEREL.Tests
             CzekajNaZamkniecie(lista);
         }
 
-        private static void Ustaw(Form okno, string pole, int id)
-        {
-            Ui(() => Pole<DRANERELComboBox>(okno, pole).SelectedId = id);
-        }
-
         /// <summary>Kwota tak, jak ją pokazują listy (N2: odstęp niełamliwy między tysiącami).</summary>
         private static string N(double kwota)
         {
@@ -75,14 +69,14 @@ namespace DRANEREL.Tests
             Kliknij(sezon, "tsbZapisz");
             Szukaj(lista, "esz");
             Assert.Equal(new[] { "Sezon ESZ|Nie|" }, Wiersze(lista, "lvSezony"));
-            Zaznacz(lista, "lvSezony", "Sezon ESZ");
+            Zaznacz(lista, "lvSezony", 0, "Sezon ESZ");
             Kliknij(lista, "tsbModyfikuj");
             sezon = Okno<frmSezon>();
             Wpisz(sezon, "tbNotatki", "zimowy");
             Kliknij(sezon, "tsbZapisz");
             Assert.Equal(new[] { "Sezon ESZ|Nie|zimowy" }, Wiersze(lista, "lvSezony"));
 
-            Zaznacz(lista, "lvSezony", "Sezon ESZ");
+            Zaznacz(lista, "lvSezony", 0, "Sezon ESZ");
             Kliknij(lista, "tsbObozy");
             frmListaObozow obozy = Okno<frmListaObozow>();
             Assert.Equal("Sezon ESZ", Tekst(obozy, "cmbSezon"));
@@ -307,7 +301,7 @@ namespace DRANEREL.Tests
             Kliknij(kp, "btnWybierzKlienta");
             frmListaKlientow klienci = Okno<frmListaKlientow>();
             Szukaj(klienci, "kasowicz ek");
-            Zaznacz(klienci, "lvKlienci", "Kasowicz EK");
+            Zaznacz(klienci, "lvKlienci", 0, "Kasowicz EK");
             Wybierz(klienci);
             Wpisz(kp, "tbTytulem", "Składka EK");
             Wpisz(kp, "tbKwota", "123,45");
@@ -324,14 +318,14 @@ namespace DRANEREL.Tests
             Ui(() => Pole<DateTimePicker>(lista, "dtpDataWystOd").Value = DateTime.Today);
             Szukaj(lista, "składka ek");
 
-            Zaznacz(lista, "lvKp", numer);
+            Zaznacz(lista, "lvKp", 0, numer);
             Kliknij(lista, "tsbModyfikuj");
             kp = Okno<frmKp>();
             Wpisz(kp, "tbKwota", "200");
             Kliknij(kp, "tsbZapisz");
             Assert.Equal("Wydrukować KP?", Komunikat(DialogResult.No));
             Assert.EndsWith("|200,00", Wiersze(lista, "lvKp").Single());
-            Zaznacz(lista, "lvKp", numer);
+            Zaznacz(lista, "lvKp", 0, numer);
             d = Wydrukowany(() => Kliknij(lista, "tsbPodgladWydruku"), true);
             Assert.Contains(Wiersz("Składka EK", 200, 0), d.Wiersze);
             Kliknij(lista, "tsbUsun");
@@ -349,7 +343,7 @@ namespace DRANEREL.Tests
             Kliknij(kw, "tsbZapisz");
             Assert.Equal("Wydrukować KW?", Komunikat(DialogResult.No));
             Szukaj(listaKw, "zakup ek");
-            Zaznacz(listaKw, "lvKw", numer);
+            Zaznacz(listaKw, "lvKw", 0, numer);
             d = Wydrukowany(() => Kliknij(listaKw, "tsbDrukuj"));
             Assert.Contains(Wiersz("Zakup EK", 40, 0), d.Wiersze);
             Kliknij(listaKw, "tsbUsun");
@@ -380,7 +374,7 @@ namespace DRANEREL.Tests
             Kliknij(faktura, "btnWybierzNabywce");
             frmListaKlientow klienci = Okno<frmListaKlientow>();
             Szukaj(klienci, "nabywcowski ef");
-            Zaznacz(klienci, "lvKlienci", "Nabywcowski EF");
+            Zaznacz(klienci, "lvKlienci", 0, "Nabywcowski EF");
             Wybierz(klienci);
             Assert.Equal("111-22-33", Tekst(faktura, "tbNabywcaNip"));
 
@@ -412,7 +406,7 @@ namespace DRANEREL.Tests
             Ui(() => Pole<DateTimePicker>(lista, "dtpDataWystDo").Value = DateTime.Today);
             Szukaj(lista, "nabywcowski ef");
 
-            Zaznacz(lista, "lvFaktury", numer);
+            Zaznacz(lista, "lvFaktury", 0, numer);
             Kliknij(lista, "tsbModyfikuj");
             faktura = Okno<frmFaktura>();
             ZaznaczWiersz(faktura, "lvLinie", "Obóz EF");
@@ -426,7 +420,7 @@ namespace DRANEREL.Tests
 
             // korekta zaczyna od pozycji korygowanej faktury
             string numerKorekty = Ui(() => Adapter.Numeracja("korekta", DateTime.Today));
-            Zaznacz(lista, "lvFaktury", numer);
+            Zaznacz(lista, "lvFaktury", 0, numer);
             Kliknij(lista, "tsbWystawKorekte");
             faktura = Okno<frmFaktura>();
             Assert.Equal("Nowa korekta faktury " + numer, Ui(() => faktura.Text));
@@ -444,7 +438,7 @@ namespace DRANEREL.Tests
             Assert.Contains("Do zwrotu: " + Wiersz(61.5) + " zł", d.Wiersze);
 
             // podgląd, duplikat z datą, lista faktur
-            Zaznacz(lista, "lvFaktury", numer);
+            Zaznacz(lista, "lvFaktury", 0, numer);
             d = Wydrukowany(() => Kliknij(lista, "tsbPodgladWydruku"), true);
             Assert.Contains("oryginał/kopia", d.Wiersze);
             Kliknij(lista, "tsbDrukujDuplikat");
@@ -455,7 +449,7 @@ namespace DRANEREL.Tests
             d = Wydrukowany(() => Kliknij(lista, "tsmiWydrukListaFaktur"));
             Assert.Contains(d.Wiersze, w => w.StartsWith(numerKorekty + " | Nabywcowski EF Jan"));
 
-            Zaznacz(lista, "lvFaktury", numerKorekty);
+            Zaznacz(lista, "lvFaktury", 0, numerKorekty);
             Kliknij(lista, "tsbUsun");
             Assert.Equal("Usunąć tę fakturę?", Komunikat(DialogResult.Yes));
             Assert.Equal(new[] { numer }, Wiersze(lista, "lvFaktury").Select(w => w.Split('|')[0]));
@@ -512,7 +506,7 @@ namespace DRANEREL.Tests
             Kliknij(Glowne, "tsmiFaktury");
             frmListaFaktur faktury = Okno<frmListaFaktur>();
             Szukaj(faktury, numer);
-            Zaznacz(faktury, "lvFaktury", numer);
+            Zaznacz(faktury, "lvFaktury", 0, numer);
             Kliknij(faktury, "tsbUsun");
             Assert.Equal("Usunąć tę fakturę?", Komunikat(DialogResult.Yes));
             Assert.Empty(Wiersze(faktury, "lvFaktury"));

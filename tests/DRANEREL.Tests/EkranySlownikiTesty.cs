@@ -21,63 +21,6 @@ namespace DRANEREL.Tests
     {
         private const string PytanieOZapis = "Dane zostały zmienione. Czy wykonać operację \"Zapisz\"?";
 
-        /// <summary>Wiersze listy: teksty kolumn rozdzielone "|".</summary>
-        internal static string[] Wiersze(Form lista, string pole)
-        {
-            return Ui(() => Pole<ListView>(lista, pole).Items.Cast<ListViewItem>()
-                .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray());
-        }
-
-        internal static void Zaznacz(Form lista, string pole, string tekst)
-        {
-            Ui(() => Pole<DRANERELListView>(lista, pole).Items.Cast<ListViewItem>().First(i => i.Text == tekst).Selected = true);
-        }
-
-        internal static void Szukaj(Form lista, string tekst)
-        {
-            Wpisz(lista, "tbSzukaj", tekst);
-            Kliknij(lista, "btnSzukaj");
-        }
-
-        internal static string Tekst(object okno, string pole)
-        {
-            return Ui(() => Pole<Control>(okno, pole).Text);
-        }
-
-        /// <summary>Wpisuje tekst w pole mające fokus, tak jak użytkownik (UserInputObserver liczy tylko takie zmiany).</summary>
-        internal static void WpiszZFokusem(Form okno, string pole, string tekst)
-        {
-            Ui(() =>
-            {
-                Control kontrolka = Pole<Control>(okno, pole);
-                kontrolka.Focus();
-                Assert.True(kontrolka.Focused);
-                kontrolka.Text = tekst;
-            });
-        }
-
-        /// <summary>Wybiera plik w pokazanym oknie dialogowym pliku Mono (pole okna o podanej nazwie).</summary>
-        internal static void WybierzPlik(Form okno, string dialog, string plik)
-        {
-            FileDialog d = Pole<FileDialog>(okno, dialog);
-            Czekaj(() => Ui(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")));
-            Ui(() =>
-            {
-                Pole<ComboBox>(d, "fileNameComboBox").Text = plik;
-                Pole<Button>(d, "openSaveButton").PerformClick();
-            });
-        }
-
-        private static bool Zamkniete(Form okno)
-        {
-            return Ui(() => okno.IsDisposed || !okno.Visible);
-        }
-
-        internal static void CzekajNaZamkniecie(Form okno)
-        {
-            Czekaj(() => Zamkniete(okno) ? okno : null);
-        }
-
         /// <summary>
         /// frmListaSezonow nie wchodzi jeszcze do programu (otwiera frmListaObozow), więc okno sezonu jest otwierane tak,
         /// jak otwiera je lista: jako okno podrzędne okna głównego.
@@ -119,7 +62,7 @@ namespace DRANEREL.Tests
 
             Szukaj(lista, "EKRANOWA");
             Assert.Equal(new[] { "Ekranowa|7,00" }, Wiersze(lista, "lvVat"));
-            Zaznacz(lista, "lvVat", "Ekranowa");
+            Zaznacz(lista, "lvVat", 0, "Ekranowa");
             Kliknij(lista, "tsbModyfikuj");
             vat = Okno<frmVat>();
             Assert.Equal("7,00", Tekst(vat, "tbProcent"));
@@ -136,7 +79,7 @@ namespace DRANEREL.Tests
                 o.SaveToDB();
                 return o;
             });
-            Zaznacz(lista, "lvVat", "Ekranowa");
+            Zaznacz(lista, "lvVat", 0, "Ekranowa");
             Kliknij(lista, "tsbUsun");
             Assert.Equal("Usunąć tę stawkę VAT?", Komunikat(DialogResult.Yes));
             Assert.Equal("Nie można usunąć, bo są z tym powiązane inne dane (oboz).", Komunikat());
@@ -166,7 +109,7 @@ namespace DRANEREL.Tests
 
             Szukaj(lista, "Ekran");
             Assert.Equal(new[] { "ekr.|ekran" }, Wiersze(lista, "lvJednostkiMiary"));
-            Zaznacz(lista, "lvJednostkiMiary", "ekr.");
+            Zaznacz(lista, "lvJednostkiMiary", 0, "ekr.");
             Kliknij(lista, "tsbModyfikuj");
             jednostka = Okno<frmJednostkaMiary>();
             Assert.Equal("ekran", Tekst(jednostka, "tbNazwa"));
@@ -174,7 +117,7 @@ namespace DRANEREL.Tests
             Kliknij(jednostka, "tsbZapisz");
             Assert.Equal(new[] { "ekr.|ekran płaski" }, Wiersze(lista, "lvJednostkiMiary"));
 
-            Zaznacz(lista, "lvJednostkiMiary", "ekr.");
+            Zaznacz(lista, "lvJednostkiMiary", 0, "ekr.");
             Kliknij(lista, "tsbUsun");
             Assert.Equal("Usunąć tę jednostkę miary?", Komunikat(DialogResult.Yes));
             Assert.Empty(Wiersze(lista, "lvJednostkiMiary"));
@@ -235,7 +178,7 @@ namespace DRANEREL.Tests
 
             Szukaj(lista, "ekranowska");
             Assert.Single(Wiersze(lista, "lvKlienci"));
-            Zaznacz(lista, "lvKlienci", "Ekranowska");
+            Zaznacz(lista, "lvKlienci", 0, "Ekranowska");
             Kliknij(lista, "tsbModyfikuj");
             klient = Okno<frmKlient>();
             dane = Pole<UserControl>(klient, "ucKlient");
@@ -244,7 +187,7 @@ namespace DRANEREL.Tests
             Kliknij(klient, "tsbZapisz");
             Assert.StartsWith("Ekranowska|Ewelina|", Wiersze(lista, "lvKlienci").Single());
 
-            Zaznacz(lista, "lvKlienci", "Ekranowska");
+            Zaznacz(lista, "lvKlienci", 0, "Ekranowska");
             Kliknij(lista, "tsbUsun");
             Assert.Equal("Usunąć tego klienta?", Komunikat(DialogResult.Yes));
             Assert.Empty(Wiersze(lista, "lvKlienci"));
@@ -272,7 +215,7 @@ namespace DRANEREL.Tests
             Assert.True(Ui(() => klient.Modal));
             Ui(() => Pole<Control>(Pole<UserControl>(klient, "ucKlient"), "tbNazwisko").Text = "Wybieralski");
             Kliknij(klient, "tsbZapisz");
-            Zaznacz(lista, "lvKlienci", "Wybieralski");
+            Zaznacz(lista, "lvKlienci", 0, "Wybieralski");
             Ui(() => Pole<SelectCloseToolStrip>(lista, "tsAkcje").SelectButton.PerformClick());
             Czekaj(() => wynik.HasValue ? (object)wynik : null);
             Assert.Equal(DialogResult.OK, wynik);

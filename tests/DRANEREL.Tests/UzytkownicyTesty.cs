@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using DRANEREL.Business;
 using DRANEREL.UI;
@@ -11,16 +10,6 @@ namespace DRANEREL.Tests
     [Collection("Program")]
     public class UzytkownicyTesty
     {
-        private static string[] Loginy(frmListaUzytkownikow lista)
-        {
-            return Ui(() => Pole<DRANERELListView>(lista, "lvUzytkownicy").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
-        }
-
-        private static void Zaznacz(frmListaUzytkownikow lista, string login)
-        {
-            Ui(() => Pole<DRANERELListView>(lista, "lvUzytkownicy").Items.Cast<ListViewItem>().First(i => i.Text == login).Selected = true);
-        }
-
         [Fact]
         public void UzytkownikJestDodawanyZHaslemModyfikowanyIUsuwany()
         {
@@ -39,13 +28,13 @@ namespace DRANEREL.Tests
             Assert.Equal("Hasło i potwierdzenie nie są identyczne.", Komunikat());
             Wpisz(haslo, "tbPotwierdzenieHasla", "abc");
             Kliknij(haslo, "tsbZapisz");
-            Assert.Contains("kasia", Loginy(lista));
+            Assert.Contains("kasia", Kolumna(lista, "lvUzytkownicy", 0));
 
             Wpisz(lista, "tbSzukaj", "nowak");
             Kliknij(lista, "btnSzukaj");
-            Assert.Equal(new[] { "kasia" }, Loginy(lista));
+            Assert.Equal(new[] { "kasia" }, Kolumna(lista, "lvUzytkownicy", 0));
 
-            Zaznacz(lista, "kasia");
+            Zaznacz(lista, "lvUzytkownicy", 0, "kasia");
             Kliknij(lista, "tsbModyfikuj");
             uzytkownik = Okno<frmUzytkownik>();
             Wpisz(uzytkownik, "tbNazwisko", "Kowalska");
@@ -54,10 +43,10 @@ namespace DRANEREL.Tests
 
             Ui(() => new Uzytkownik { Login = "kasia" }.Zaloguj("kasia", DRANEREL.Infrastructure.Utils.MD5Encode("abc")));
 
-            Zaznacz(lista, "kasia");
+            Zaznacz(lista, "lvUzytkownicy", 0, "kasia");
             Kliknij(lista, "tsbUsun");
             Assert.Equal("Usunąć tego użytkownika?", Komunikat(DialogResult.Yes));
-            Assert.Empty(Loginy(lista));
+            Assert.Empty(Kolumna(lista, "lvUzytkownicy", 0));
             ZamknijOkna();
         }
     }
