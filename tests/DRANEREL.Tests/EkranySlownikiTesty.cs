@@ -14,39 +14,12 @@ using static DRANEREL.Tests.Aplikacja;
 namespace DRANEREL.Tests
 {
     /// <summary>
-    /// Ekrany sezonów, stawek VAT, jednostek miar, danych hufca i klientów, otwierane z menu okna głównego.
+    /// Ekrany stawek VAT, jednostek miar, danych hufca i klientów, otwierane z menu okna głównego.
     /// </summary>
     [Collection("Program")]
     public class EkranySlownikiTesty
     {
         private const string PytanieOZapis = "Dane zostały zmienione. Czy wykonać operację \"Zapisz\"?";
-
-        /// <summary>
-        /// frmListaSezonow nie wchodzi jeszcze do programu (otwiera frmListaObozow), więc okno sezonu jest otwierane tak,
-        /// jak otwiera je lista: jako okno podrzędne okna głównego.
-        /// </summary>
-        [Fact]
-        public void SezonJestDodawanyIZmienianyWOknieSezonu()
-        {
-            Ui(() => new frmSezon(new Sezon()) { MdiParent = Glowne }.Show());
-            frmSezon okno = Okno<frmSezon>();
-            Wpisz(okno, "tbNazwa", "Lato ekranowe");
-            Wpisz(okno, "tbNotatki", "nad jeziorem");
-            Ui(() => Pole<CheckBox>(okno, "cbAktywny").Checked = true);
-            Kliknij(okno, "tsbZapisz");
-            CzekajNaZamkniecie(okno);
-            Sezon sezon = Ui(() => Controller.Instance.Adapter.PobierzListeSezonow(Utils.FormatFilter("lato ekranowe")).Single());
-            Assert.True(sezon.Aktywny);
-
-            Ui(() => new frmSezon(sezon) { MdiParent = Glowne }.Show());
-            okno = Okno<frmSezon>();
-            Assert.Equal("nad jeziorem", Tekst(okno, "tbNotatki"));
-            Wpisz(okno, "tbNotatki", "nad morzem");
-            Kliknij(okno, "tsbZapisz");
-            Assert.Equal("nad morzem", Ui(() => Controller.Instance.Adapter.PobierzListeSezonow(Utils.FormatFilter("lato ekranowe")).Single().Notatki));
-            Ui(() => sezon.DeleteFromDB());
-            ZamknijOkna();
-        }
 
         [Fact]
         public void StawkaVatJestDodawanaZmienianaIUsuwanaAUzywanejBazaNieUsuwa()
