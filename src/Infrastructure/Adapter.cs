@@ -188,7 +188,7 @@ namespace DRANEREL.Infrastructure
         public List<Oboz> PobierzListeObozow(Sezon sezon, string filtr, bool aktywne)
         {
             return PobierzListe<Oboz>("SELECT * FROM v_oboz WHERE (sezo_id = @p0 OR @p0 = 0 AND (NOT @p1 OR sezo_id IN (SELECT sezo_id FROM sezon WHERE aktywny)))"
-                + " AND concat_ws(' ', symbol1, symbol2, symbol3, nazwa, miejscowosc) ILIKE @p2 ORDER BY symbol1, symbol2, symbol3", sezon.SezoId, aktywne, filtr);
+                + " AND concat_ws(' ', symbol1, symbol2, symbol3, concat_ws('-', symbol1, symbol2, symbol3), nazwa, miejscowosc) ILIKE @p2 ORDER BY symbol1, symbol2, symbol3", sezon.SezoId, aktywne, filtr);
         }
 
         #endregion

@@ -54,10 +54,10 @@ namespace DRANEREL.UI
             InitializeUserInputObserver();          
             // Ustawienie właściwości
             this.wplataInstruktora = wplataInstruktora;
+            hufiec.UpdateFromDB();
             // Wyświetlenie wpłaty
             WyswietlWplateInstruktora();
 
-            hufiec.UpdateFromDB();
             tbKwota.Select();
         }
         #endregion

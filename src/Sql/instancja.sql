@@ -176,7 +176,7 @@ CREATE TABLE faktura_linia (
   nazwa text NOT NULL DEFAULT '',
   pkwiu text NOT NULL DEFAULT '',
   vat_id int NOT NULL REFERENCES vat,
-  jemi_id int NOT NULL REFERENCES jednostka_miary,
+  jemi_id int REFERENCES jednostka_miary,   -- NULL: linia bez jednostki miary (faktura do wpłat lub KP, gdy słownik jest pusty)
   cena_jednostkowa numeric(14,2) NOT NULL DEFAULT 0,
   ilosc numeric(14,4) NOT NULL DEFAULT 0,
   netto numeric(14,2) NOT NULL DEFAULT 0,
@@ -184,7 +184,7 @@ CREATE TABLE faktura_linia (
   vat numeric(14,2) NOT NULL DEFAULT 0,
   cena_jednostkowa_netto boolean NOT NULL DEFAULT true);   -- cena jednostkowa netto (true) czy brutto (false)
 CREATE VIEW v_faktura_linia AS SELECT l.*, v.nazwa AS vat_nazwa, v.procent AS vat_procent, j.skrot AS jemi_skrot
-  FROM faktura_linia l JOIN vat v ON v.vat_id = l.vat_id JOIN jednostka_miary j ON j.jemi_id = l.jemi_id;
+  FROM faktura_linia l JOIN vat v ON v.vat_id = l.vat_id LEFT JOIN jednostka_miary j ON j.jemi_id = l.jemi_id;
 -- Podsumowanie faktury według stawek VAT
 CREATE VIEW v_faktura_vat AS SELECT min(fali_id) AS fvat_id, fakt_id, vat_id, vat_nazwa, vat_procent,
   sum(netto) AS netto, sum(brutto) AS brutto, sum(vat) AS vat
@@ -251,7 +251,8 @@ CREATE VIEW v_kp AS SELECT kp.*, slownie(kp.kwota) AS slownie,
   (SELECT COALESCE(min(w.ucze_id), 0) FROM wplata w WHERE w.kp_id = kp.kp_id) AS ucze_id   -- uczestnik wpłaty tego KP
   FROM kp;
 CREATE VIEW v_kw AS SELECT kw.*, slownie(kw.kwota) AS slownie FROM kw;
-CREATE VIEW v_faktura AS SELECT f.*, slownie(f.brutto) AS slownie,
+-- Słownie: brutto faktury; w korekcie kwota do zwrotu lub do zapłaty (różnica brutto korekty i faktury korygowanej)
+CREATE VIEW v_faktura AS SELECT f.*, slownie(COALESCE(abs(f.brutto - (SELECT k.brutto FROM faktura k WHERE k.fakt_id = f.koryguje_fakt_id)), f.brutto)) AS slownie,
   (SELECT COALESCE(min(k.fakt_id), 0) FROM faktura k WHERE k.koryguje_fakt_id = f.fakt_id) AS korekta_fakt_id
   FROM faktura f;
 

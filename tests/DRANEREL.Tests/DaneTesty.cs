@@ -135,6 +135,7 @@ namespace DRANEREL.Tests
                 Assert.Equal(new[] { aktywny.ObozId }, obozy(new Sezon { Aktywny = true }, Utils.EmptyFilter, true));
                 Assert.Equal(new[] { aktywny.ObozId, nieaktywny.ObozId }, obozy(new Sezon(), Utils.EmptyFilter, false));
                 Assert.Equal(new[] { nieaktywny.ObozId }, obozy(new Sezon(), Utils.FormatFilter("wieś nak"), false));
+                Assert.Equal(new[] { aktywny.ObozId }, obozy(new Sezon(), Utils.FormatFilter("akt-a-1"), false));
 
                 Oboz wczytany = new Oboz { ObozId = aktywny.ObozId };
                 wczytany.UpdateFromDB();
@@ -279,7 +280,7 @@ namespace DRANEREL.Tests
                     Netto = 1000, Vat = 80, Brutto = 1080, CenaJednostkowaNetto = true }.SaveToDB();
                 new FakturaLinia { Faktura = faktura.GetCopy(), Lp = 2, Nazwa = "Koszulka", StawkaVat = vat23, JednostkaMiary = szt, Ilosc = 1, CenaJednostkowa = 100,
                     Netto = 100, Vat = 23, Brutto = 123, CenaJednostkowaNetto = true }.SaveToDB();
-                new FakturaLinia { Faktura = faktura.GetCopy(), Lp = 3, Nazwa = "Chusta", StawkaVat = vat23, JednostkaMiary = szt, Ilosc = 1, CenaJednostkowa = 10,
+                new FakturaLinia { Faktura = faktura.GetCopy(), Lp = 3, Nazwa = "Chusta", StawkaVat = vat23, JednostkaMiary = new JednostkaMiary(), Ilosc = 1, CenaJednostkowa = 10,
                     Netto = 10, Vat = 2.3, Brutto = 12.3, CenaJednostkowaNetto = true }.SaveToDB();
 
                 faktura.GenerujPodsumowanieVat();
@@ -289,7 +290,7 @@ namespace DRANEREL.Tests
                 Assert.Equal(new[] { "8% fakturowe", "23% fakturowe" }, podsumowanie.Select(p => p.StawkaVat.Nazwa));
                 Assert.Equal(new[] { 110.0, 25.3, 135.3 }, new[] { podsumowanie[1].Netto, podsumowanie[1].Vat, podsumowanie[1].Brutto });
                 List<FakturaLinia> linie = Adapter.PobierzListeLiniiFaktury(faktura);
-                Assert.Equal(new[] { "szt. fakt.", "szt. fakt.", "szt. fakt." }, linie.Select(l => l.JednostkaMiary.Skrot));
+                Assert.Equal(new[] { "szt. fakt.", "szt. fakt.", string.Empty }, linie.Select(l => l.JednostkaMiary.Skrot));   // linia bez jednostki miary (faktura do KP)
                 Assert.Equal(new[] { "55.20.FAKT", string.Empty, string.Empty }, linie.Select(l => l.Pkwiu));
                 Assert.Contains("55.20.FAKT", Adapter.PobierzListePodpowiedziPkwiu().Select(p => p.Nazwa));
 

@@ -105,7 +105,8 @@ namespace DRANEREL.Tests
             Assert.Equal("Komenda Chorągwi", Ui(() => Adapter.PobierzListeUprawnienInstruktora(instruktor).Single().WydanePrzez));
             Assert.Empty(Ui(() => Adapter.PobierzListeOdznaczenInstruktora(instruktor)));
 
-            // opłacony do dziś (dzień zapisu), więc od teraz nieopłacony
+            // opłacony do dziś (dzień zapisu), więc od teraz nieopłacony; pozycje listy stanu opłat mieszczą wiersz tekstu (inaczej Mono ich nie rysuje)
+            Assert.True(Ui(() => Pole<ComboBox>(lista, "cmbStanOplat").ItemHeight >= TextRenderer.MeasureText("nieopłacony", Pole<ComboBox>(lista, "cmbStanOplat").Font).Height));
             Ui(() => Pole<ComboBox>(lista, "cmbStanOplat").SelectedIndex = 2);
             Kliknij(lista, "btnSzukaj");
             Assert.Empty(Wiersze(lista, "lvInstruktorzy"));
@@ -164,6 +165,7 @@ namespace DRANEREL.Tests
             Assert.Equal(new[] { dzis + "|60,00|" + numerKp + "||" }, Wiersze(wplaty, "lvWplaty"));
             Kliknij(wplaty, "btnDodajWyplate");
             frmWyplataInstruktora wyplata = Okno<frmWyplataInstruktora>();
+            Assert.Equal("Kwota składki za 1 miesiąc: 20,00zł", Ui(() => Pole<ToolStripLabel>(wyplata, "tslSkladkaMiesieczna").Text));
             Wpisz(wyplata, "tbKwota", "20");
             Wpisz(wyplata, "tbNumerPrzelewu", "PRZ-E8");
             Ui(() => Pole<DateTimePicker>(wyplata, "dtpOplaconeDoDnia").Value = new DateTime(2024, 3, 31));

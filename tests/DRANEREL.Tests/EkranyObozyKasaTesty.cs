@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DRANEREL.Business;
@@ -510,6 +511,25 @@ namespace DRANEREL.Tests
             Kliknij(faktury, "tsbUsun");
             Assert.Equal("Usunąć tę fakturę?", Komunikat(DialogResult.Yes));
             Assert.Empty(Wiersze(faktury, "lvFaktury"));
+            ZamknijOkna();
+        }
+
+        [Fact]
+        public void EmailUczestnikaOtwieraJegoAdresMailtoWProgramiePulpitu()
+        {
+            Ui(() =>
+            {
+                Uczestnik u = DaneTesty.NowyUczestnik(DaneTesty.NowyOboz("EML", true), "Mailowy EM", 500);
+                u.Klient.Email = "mailowy.em@example.org";
+                u.Klient.SaveToDB();
+            });
+            Kliknij(Glowne, "tsmiUczestnicy");
+            frmListaUczestnikow lista = Okno<frmListaUczestnikow>();
+            Szukaj(lista, "mailowy em");
+            ZaznaczWiersz(lista, "lvUczestnicy", "Mailowy EM");
+            string log = Path.Combine(Environment.GetEnvironmentVariable("DRANEREL_LP"), "xdg-open.log");
+            Kliknij(lista, "tsbEmail");
+            Czekaj(() => File.Exists(log) && File.ReadAllLines(log).Contains("mailto:mailowy.em@example.org") ? log : null);
             ZamknijOkna();
         }
 

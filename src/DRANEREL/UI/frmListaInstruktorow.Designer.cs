@@ -474,7 +474,6 @@ namespace DRANEREL.UI
             this.cmbStanOplat.DisplayMember = "Symbol";
             this.cmbStanOplat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbStanOplat.FormattingEnabled = true;
-            this.cmbStanOplat.ItemHeight = 13;
             this.cmbStanOplat.Items.AddRange(new object[] {
             wszystkie,
             "nieopłacony",

@@ -197,7 +197,7 @@ namespace DRANEREL.UI
             if (lvInstruktorzy.SelectedItems.Count > 0)
             {
                 Instruktor instruktor = (Instruktor)lvInstruktorzy.SelectedItems[0].Tag;
-                System.Diagnostics.Process.Start("mailto:" + instruktor.Klient.Email);
+                System.Diagnostics.Process.Start("xdg-open", "mailto:" + instruktor.Klient.Email);
             }
         }
 

@@ -213,7 +213,7 @@ namespace DRANEREL.UI
 			if (lvUczestnicy.SelectedItems.Count > 0)
 			{
 				var uczestnik = (Uczestnik) (lvUczestnicy.SelectedItems[0].Tag);
-				System.Diagnostics.Process.Start("mailto:" + uczestnik.Klient.Email);
+				System.Diagnostics.Process.Start("xdg-open", "mailto:" + uczestnik.Klient.Email);
 			}
 		}
 
