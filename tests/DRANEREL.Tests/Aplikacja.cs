@@ -254,15 +254,23 @@ namespace DRANEREL.Tests
         }
 
         /// <summary>
+        /// Pierwszy wiersz, który po akcji testu dopisał zastępnik (stubs/lp: lp.log, stubs/xdg-open: xdg-open.log).
+        /// </summary>
+        public static string Dopisane(string dziennik, Action akcja)
+        {
+            string log = Path.Combine(Environment.GetEnvironmentVariable("DRANEREL_LP"), dziennik);
+            Func<string[]> linie = () => File.Exists(log) ? File.ReadAllLines(log) : new string[0];
+            int bylo = linie().Length;
+            akcja();
+            return Czekaj(() => linie().Skip(bylo).FirstOrDefault());
+        }
+
+        /// <summary>
         /// Dokument, który trafił do lp albo do podglądu po akcji testu (kliknięcie w oknie, odpowiedź na komunikat).
         /// </summary>
         public static Dokument Wydrukowany(Action akcja, bool podglad = false)
         {
-            string log = Path.Combine(Environment.GetEnvironmentVariable("DRANEREL_LP"), podglad ? "xdg-open.log" : "lp.log");
-            Func<string[]> linie = () => File.Exists(log) ? File.ReadAllLines(log) : new string[0];
-            int bylo = linie().Length;
-            akcja();
-            string linia = Czekaj(() => linie().Skip(bylo).FirstOrDefault());
+            string linia = Dopisane(podglad ? "xdg-open.log" : "lp.log", akcja);
             Dokument d = new Dokument { Kopie = podglad ? 0 : int.Parse(linia.Split(' ')[0]), Plik = podglad ? linia : linia.Substring(linia.IndexOf(' ') + 1) };
             using (ZipArchive zip = new ZipArchive(File.OpenRead(d.Plik)))
                 d.Czesci = zip.Entries.ToDictionary(e => e.FullName, e => { MemoryStream ms = new MemoryStream(); using (Stream s = e.Open()) s.CopyTo(ms); return ms.ToArray(); });

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DRANEREL.Business;
@@ -527,9 +526,7 @@ namespace DRANEREL.Tests
             frmListaUczestnikow lista = Okno<frmListaUczestnikow>();
             Szukaj(lista, "mailowy em");
             ZaznaczWiersz(lista, "lvUczestnicy", "Mailowy EM");
-            string log = Path.Combine(Environment.GetEnvironmentVariable("DRANEREL_LP"), "xdg-open.log");
-            Kliknij(lista, "tsbEmail");
-            Czekaj(() => File.Exists(log) && File.ReadAllLines(log).Contains("mailto:mailowy.em@example.org") ? log : null);
+            Assert.Equal("mailto:mailowy.em@example.org", Dopisane("xdg-open.log", () => Kliknij(lista, "tsbEmail")));
             ZamknijOkna();
         }
 
