@@ -253,7 +253,7 @@ namespace DRANEREL.UI.Controls
             foreach (BusinessObject obj in businessObjectList)
             {
                 ListViewItem lvItem = new ListViewItem();
-                obj.ToListViewItem(lvItem, BusinessDisplayContext.Default);
+                obj.ToListViewItem(lvItem, businessDisplayContext);
                 Items.Add(lvItem);
             }
         }
