@@ -103,6 +103,7 @@ namespace DRANEREL.Business
 
         public void Assign(Hufiec hufiec)
         {
+            this.HufId = hufiec.HufId;
             this.FakturaSprzedawcaNazwa = hufiec.FakturaSprzedawcaNazwa;
             this.FakturaSprzedawcaAdres = hufiec.FakturaSprzedawcaAdres;
             this.FakturaSprzedawcaNip = hufiec.FakturaSprzedawcaNip;
