@@ -155,7 +155,7 @@ namespace DRANEREL.Business
                 docx.SetDataField("sprzedawca_nip", sprzedawca_nip);
                 string sprzedawca_telefon = string.Empty;
                 if (faktura.SprzedawcaTelefon != string.Empty) sprzedawca_telefon = "tel. " + faktura.SprzedawcaTelefon;
-                docx.SetDataField("sprzedawca_regon", sprzedawca_telefon);
+                docx.SetDataField("sprzedawca_telefon", sprzedawca_telefon);
                 string sprzedawca_numer_konta = string.Empty;
                 if (faktura.SprzedawcaNumerKonta != string.Empty) sprzedawca_numer_konta = "Nr konta: " + faktura.SprzedawcaNumerKonta;
                 docx.SetDataField("sprzedawca_numer_konta", sprzedawca_numer_konta);
