@@ -49,13 +49,15 @@ namespace DRANEREL.Infrastructure
         /// </summary>
         public Controller()
         {
+            Controller poprzedni = Controller.Instance;
             Controller.Instance = this;
 
             RegistryManager = new RegistryManager("Software\\ZENROLIN\\DRANEREL");
             FileEraser = new FileEraser();
-            Notifier = new Notifier();
+            Notifier = poprzedni != null ? poprzedni.Notifier : new Notifier();
 
-            Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(Application_ThreadException);
+            if (poprzedni == null)
+                Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(Application_ThreadException);
 
             bool zalogowano = false;
 
@@ -137,9 +139,9 @@ namespace DRANEREL.Infrastructure
         {
             MemoryStream ms = new MemoryStream();
             XmlSerializer xmlSerializer = new XmlSerializer(obj.GetType());
-            TextWriter textWriter = new StreamWriter(ms);
+            TextWriter textWriter = new StreamWriter(ms, new UTF8Encoding(false));
             xmlSerializer.Serialize(textWriter, obj);
-            return Encoding.Default.GetString(ms.ToArray());
+            return Encoding.UTF8.GetString(ms.ToArray());
         }
 
         public T Deserialize<T>(string xml)
