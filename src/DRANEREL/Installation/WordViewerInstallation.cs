@@ -47,15 +47,28 @@ namespace DRANEREL.Installation
             }
             frmProgress.Text = "Pobieranie " + address;
 
+            bool completed = false;
+            Exception error = null;
+            client.DownloadFileCompleted += (s, e) =>
+            {
+                if (e.Error != null)
+                    error = e.Error;
+                else if (e.Cancelled)
+                    error = new OperationCanceledException();
+                completed = true;
+            };
             client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(wc_DownloadProgressChanged);
             client.DownloadFileAsync(new Uri(address), file);
 
-            while (client.IsBusy)
+            while (!completed)
                 Application.DoEvents();
 
             client.Dispose();
             frmProgress.Close();
             frmProgress = null;
+
+            if (error != null)
+                throw new WebException(error.Message, error);
         }
 
         static void wc_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
@@ -68,9 +81,9 @@ namespace DRANEREL.Installation
         {
             string path = Path.GetDirectoryName(Application.ExecutablePath) + "\\";
             DownloadFile("http://www.vendor.example/components/wordview_pl-pl.exe", path + "wordview_pl-pl.exe");
-            Process.Start(path + "wordview_pl-pl.exe", "/passive");
+            Process.Start(path + "wordview_pl-pl.exe", "/passive").WaitForExit();
             DownloadFile("http://www.vendor.example/components/FileFormatConverters.exe", path + "FileFormatConverters.exe");
-            Process.Start(path + "FileFormatConverters.exe", "/passive");
+            Process.Start(path + "FileFormatConverters.exe", "/passive").WaitForExit();
 
             WordViewerNoShowCnvMsgPatch();
         }
