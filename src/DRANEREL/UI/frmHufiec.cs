@@ -44,7 +44,8 @@ namespace DRANEREL.UI
             {
                 MemoryStream ms = new MemoryStream(hufiec.FakturaLogo);
                 ms.Seek(0, System.IO.SeekOrigin.Begin);
-                pbFakturaLogo.Image = Image.FromStream(ms);
+                using (Image img = Image.FromStream(ms))
+                    pbFakturaLogo.Image = new Bitmap(img);
                 ms.Close();
             }
             else
