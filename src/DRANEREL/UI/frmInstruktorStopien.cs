@@ -79,7 +79,6 @@ namespace DRANEREL.UI
 
         private void tsbZapisz_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
             if (ZapiszStopienInstruktora())
             {
                 DialogResult = DialogResult.OK;
