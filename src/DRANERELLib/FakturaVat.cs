@@ -84,6 +84,7 @@ namespace DRANEREL.Business
 
         public void Assign(FakturaVat fakturaVat)
         {
+            this.FvatId = fakturaVat.FvatId;
             this.Faktura.Assign(fakturaVat.Faktura);
             this.StawkaVat.Assign(fakturaVat.StawkaVat);
             this.Netto = fakturaVat.Netto;
