@@ -75,7 +75,7 @@ namespace DRANEREL.Infrastructure
         }
 
         /// <summary>
-        /// Po obsłudze kliknięcia, która nie zamknęła okna niemodalnego (np. nieudany zapis), zapomina kliknięty przycisk i wynik okna.
+        /// Po obsłudze kliknięcia, która nie zamknęła okna (np. nieudany zapis), zapomina kliknięty przycisk, a w oknie niemodalnym także wynik okna.
         /// </summary>
         private void toolStripItem_Click(object sender, EventArgs e)
         {
@@ -83,6 +83,10 @@ namespace DRANEREL.Infrastructure
             {
                 ostatnioKlikniety = null;
                 DialogResult = DialogResult.None;
+            }
+            else if (Visible && Modal && DialogResult == DialogResult.None)
+            {
+                ostatnioKlikniety = null;
             }
         }
 
