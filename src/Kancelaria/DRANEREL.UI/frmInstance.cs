@@ -91,11 +91,20 @@ namespace DRANEREL.UI
 
         private void bwChecking_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            DRANEREL.Business.InstancjaSystemu dbName = (DRANEREL.Business.InstancjaSystemu)e.Result;
             tmrChecking.Stop();
             lblChecking.Visible = false;
             pbChecking.Visible = false;
             btnOk.Enabled = true;
+            if (e.Error != null)
+            {
+                if (Visible)
+                {
+                    MessageBox.Show(e.Error.Message, "Identyfikator",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                return;
+            }
+            DRANEREL.Business.InstancjaSystemu dbName = (DRANEREL.Business.InstancjaSystemu)e.Result;
             if (Visible)
             {
                 if (dbName == null)
