@@ -132,10 +132,11 @@ namespace DRANEREL.UI
 		/// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
 		private void tsbZapisz_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
-
             if (ZapiszVat())
+            {
+                DialogResult = DialogResult.OK;
                 this.Close();
+            }
         }
 
 		/// <summary>
