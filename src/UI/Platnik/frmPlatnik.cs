@@ -96,8 +96,7 @@ namespace DRANEREL.UI
             frmListaKlientow frmListaKlientow = new frmListaKlientow(true);
             if (frmListaKlientow.ShowDialog() == DialogResult.OK)
             {
-                platnik.Klient.Assign(frmListaKlientow.WybranyKlient);
-                ucKlient.WyswietlKlienta(platnik.Klient.GetCopy()); // W edycji, na zasadzie pokazania przykładowych wartości. Jest kopia, aby nie uaktualniać bieżącej wartości bez potwierdzenia.
+                ucKlient.WyswietlKlienta(frmListaKlientow.WybranyKlient.GetCopy()); // W edycji, na zasadzie pokazania przykładowych wartości. Jest kopia, aby nie uaktualniać bieżącej wartości bez potwierdzenia.
             }
             frmListaKlientow.Dispose();
         }
