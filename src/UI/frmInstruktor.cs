@@ -1346,7 +1346,10 @@ namespace DRANEREL.UI
                 {
                     MemoryStream ms = new MemoryStream(instruktor.Zdjecie);
                     ms.Seek(0, SeekOrigin.Begin);
-                    pbZdjecie.Image = Image.FromStream(ms);
+                    using (Image img = Image.FromStream(ms))
+                    {
+                        pbZdjecie.Image = new Bitmap(img);
+                    }
                     ms.Close();
                 }
                 else
