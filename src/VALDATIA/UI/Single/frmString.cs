@@ -21,6 +21,8 @@ namespace DRANEREL.UI
             tbString.Text = initialValue;
             if (saveMode)
                 tsbOk.Text = "&Zapisz";
+            tbString.Multiline = multiline;
+            tbString.AcceptsReturn = multiline;
 
 
             RefreshControlsState();
