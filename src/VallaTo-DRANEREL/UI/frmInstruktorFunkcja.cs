@@ -364,7 +364,6 @@ namespace DRANEREL.UI
         #region Obsługa akcji
         private void tsbZapisz_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
             if (ZapiszFunkcjeInstruktora())
             {
                 DialogResult = DialogResult.OK;
