@@ -378,10 +378,13 @@ namespace DRANEREL.Business
                     if (this.DoZaplaty<this.CenaObozu && this.DoZaplaty>0)                    
                         return UczestnikStanOplat.Wtrakcie;                
                     else
-                        if (this.DoZaplaty<this.CenaObozu || this.CenaObozu==0)                        
+                        if (this.DoZaplaty >= 0 && (this.DoZaplaty<this.CenaObozu || this.CenaObozu==0))                        
                             return UczestnikStanOplat.Oplacony;
                         else
-                            return UczestnikStanOplat.Nadplacony;
+                            if (this.DoZaplaty < 0)
+                                return UczestnikStanOplat.Nadplacony;
+                            else
+                                return UczestnikStanOplat.Nieoplacony;
 
             }
         }
