@@ -79,9 +79,11 @@ namespace DRANEREL.UI
 
         private void tsbZapisz_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
             if (ZapiszKlienta())
+            {
+                DialogResult = DialogResult.OK;
                 Close();
+            }
         }
 
         private void tsbAnuluj_Click(object sender, EventArgs e)
