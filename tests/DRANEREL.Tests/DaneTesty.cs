@@ -223,6 +223,10 @@ namespace DRANEREL.Tests
                 kp.UpdateFromDB();
                 Assert.Equal(uczestnik.UczeId, kp.UczeId);
                 Assert.Equal("KP-WPL, PRZ-1", Adapter.PobierzListeUczestnikowDoRaportu(new List<Uczestnik> { uczestnik }).Single().Dokumenty);
+
+                new Wplata { Uczestnik = uczestnik.GetCopy(), Platnik = platnik.GetCopy(), Data = new DateTime(2031, 3, 9), Kwota = 800 }.SaveToDB();
+                uczestnik.UpdateFromDB();
+                Assert.Equal(UczestnikStanOplat.Nadplacony, uczestnik.StanOplat);
             });
         }
 

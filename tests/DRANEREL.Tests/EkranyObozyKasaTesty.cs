@@ -157,6 +157,12 @@ namespace DRANEREL.Tests
             frmPlatnik platnik = Okno<frmPlatnik>();
             Assert.Equal("Nowicki EU", Ui(() => Pole<Control>(Pole<ucKlient>(platnik, "ucKlient"), "tbNazwisko").Text));
             Assert.Equal("1 000,00", Tekst(platnik, "tbKwota"));
+            // nieudany zapis zostawia okno, a zamknięcie go pyta o zapis zmian
+            WpiszZFokusem(platnik, "tbKwota", "sześćset");
+            Kliknij(platnik, "tsbZapisz");
+            Komunikat();
+            Pozniej(() => platnik.Close());
+            Assert.StartsWith("Dane zostały zmienione.", Komunikat(DialogResult.Cancel));
             Wpisz(platnik, "tbKwota", "600");
             Zatwierdz(platnik);
             Assert.Equal("Cena obozu nie zgadza się z sumą zobowiązań płatników.", Tekst(uczestnik, "lblBladSumyWplat"));
@@ -187,9 +193,22 @@ namespace DRANEREL.Tests
             Kliknij(lista, "tsbModyfikuj");
             uczestnik = Okno<frmUczestnik>();
             Assert.Equal(2, Wiersze(uczestnik, "lvPlatnicy").Length);
+            // klient wybrany z listy w oknie płatnika, które potem anulowano, nie zmienia płatnika
+            ZaznaczWiersz(uczestnik, "lvPlatnicy", "Firma EU");
+            Kliknij(uczestnik, "btnPlatnikModyfikuj");
+            platnik = Okno<frmPlatnik>();
+            Kliknij(platnik, "btnWybierzZListyKlientow");
+            frmListaKlientow klienci = Okno<frmListaKlientow>();
+            Szukaj(klienci, "opłacony eu");
+            ZaznaczWiersz(klienci, "lvKlienci", "Opłacony EU");
+            Wybierz(klienci);
+            Kliknij(platnik, "tsbAnuluj");
+            CzekajNaZamkniecie(platnik);
             Ui(() => Pole<Control>(Pole<ucKlient>(uczestnik, "ucKlient"), "tbImie").Text = "Adam");
             Kliknij(uczestnik, "tsbZapisz");
             Assert.Contains(Wiersze(lista, "lvUczestnicy"), w => w.Contains("|Nowicki EU|Adam|"));
+            Assert.Equal(new[] { "Nowicki EU ", "Firma EU " }, Ui(() => Adapter.PobierzListePlatnikow(
+                Adapter.PobierzListeUczestnikow(oboz, Utils.FormatFilter("nowicki"), "", "", "").Single()).Select(p => p.Klient.Nazwa)));
 
             // usunąć można tylko uczestnika bez wpłat
             Szukaj(lista, "");

@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Windows.Forms;
 using DRANEREL.Business;
 using DRANEREL.Infrastructure;
@@ -20,6 +21,14 @@ namespace DRANEREL.Tests
             Wpisz(instancja, "tbInstance", "nieistniejacy-hufiec");
             Kliknij(instancja, "btnOk");
             Assert.Equal("Identyfikator jest nieprawidłowy.", Komunikat());
+            // serwer nieosiągalny: komunikat błędu i przycisk OK znów dostępny
+            SettingsBase ustawienia = (SettingsBase)typeof(Controller).Assembly.GetType("DRANEREL.Properties.Settings").GetProperty("Default").GetValue(null);
+            string serwer = (string)ustawienia["ServerAddress"];
+            Ui(() => ustawienia["ServerAddress"] = "serwer-hufca.invalid");
+            Kliknij(instancja, "btnOk");
+            Assert.StartsWith("Nie można połączyć się z bazą danych", Komunikat());
+            Ui(() => ustawienia["ServerAddress"] = serwer);
+            Assert.True(Ui(() => Pole<Button>(instancja, "btnOk").Enabled));
             Wpisz(instancja, "tbInstance", Identyfikator);
             Kliknij(instancja, "btnOk");
             Assert.Contains("Nazwa instancji: " + Baza + ".", Komunikat());
