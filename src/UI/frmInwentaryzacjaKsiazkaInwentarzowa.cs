@@ -221,8 +221,8 @@ namespace DRANEREL.UI
             if (lvInwentaryzacjaOperacja.SelectedItems.Count > 0)
             {
                 InwentaryzacjaOperacja inop = (InwentaryzacjaOperacja)lvInwentaryzacjaOperacja.SelectedItems[0].Tag;
-                frmInwentaryzacjaSymbolKartoteka frmInwentaryzacjaSktoteka = new frmInwentaryzacjaSymbolKartoteka(inop.InwentaryzacjaSymbol.GetCopy());
-                this.OpenChildWindow(frmInwentaryzacjaSktoteka);
+                frmInwentaryzacjaSymbolKartoteka frmInwentaryzacjaSymbolKartoteka = new frmInwentaryzacjaSymbolKartoteka(inop.InwentaryzacjaSymbol.GetCopy());
+                this.OpenChildWindow(frmInwentaryzacjaSymbolKartoteka);
             }
         }
 

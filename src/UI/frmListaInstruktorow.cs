@@ -242,8 +242,8 @@ namespace DRANEREL.UI
             if (lvInstruktorzy.SelectedItems.Count > 0)
             {
                 Instruktor instruktor = (Instruktor)lvInstruktorzy.SelectedItems[0].Tag;
-                frmWplatyInstruktora frmWplatyIktor = new frmWplatyInstruktora(instruktor);
-                OpenChildWindow(frmWplatyIktor);
+                frmWplatyInstruktora frmWplatyInstruktora = new frmWplatyInstruktora(instruktor);
+                OpenChildWindow(frmWplatyInstruktora);
             }
         }
 
