@@ -1258,7 +1258,7 @@ namespace DRANEREL.UI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Instruktor";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmUczestnik_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInstruktor_FormClosing);
             this.tsAkcje.ResumeLayout(false);
             this.tsAkcje.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbZdjecie)).EndInit();
@@ -1721,7 +1721,7 @@ namespace DRANEREL.UI
             frmListaKlientow.Dispose();
         }
 
-        private void frmUczestnik_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmInstruktor_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = DataChangedQuestion(tsbZapisz, tsbAnuluj);
         }

@@ -544,7 +544,7 @@ namespace DRANEREL.UI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Książka inwentarzowa";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmInwentaryzacjaOperacjaLista_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmInwentaryzacjaKsiazkaInwentarzowa_KeyDown);
             this.pnlNaglowek.ResumeLayout(false);
             this.pnlNaglowek.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbKlienci)).EndInit();

@@ -204,7 +204,7 @@ namespace DRANEREL.UI
             Close();
         }
 
-        private void frmInwentaryzacjaOperacjaLista_KeyDown(object sender, KeyEventArgs e)
+        private void frmInwentaryzacjaKsiazkaInwentarzowa_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F5)
             {

@@ -167,7 +167,7 @@ namespace DRANEREL.UI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Miejsce";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInwentryzacjaKonto_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInwentaryzacjaMiejsce_FormClosing);
             this.tsAkcje.ResumeLayout(false);
             this.tsAkcje.PerformLayout();
             this.ResumeLayout(false);
@@ -293,7 +293,7 @@ namespace DRANEREL.UI
         
         #endregion
 
-        private void frmInwentryzacjaKonto_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmInwentaryzacjaMiejsce_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = DataChangedQuestion(tsbZapisz, tsbAnuluj);
         }

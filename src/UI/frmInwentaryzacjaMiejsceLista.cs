@@ -278,7 +278,7 @@ namespace DRANEREL.UI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Miejsca";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmInwentaryzacjaKontoLista_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmInwentaryzacjaMiejsceLista_KeyDown);
             this.tsAkcje.ResumeLayout(false);
             this.tsAkcje.PerformLayout();
             this.pnlNaglowek.ResumeLayout(false);
@@ -431,7 +431,7 @@ namespace DRANEREL.UI
             this.Close();
         }
 
-        private void frmInwentaryzacjaKontoLista_KeyDown(object sender, KeyEventArgs e)
+        private void frmInwentaryzacjaMiejsceLista_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F5)
             {

@@ -237,7 +237,7 @@ namespace DRANEREL.UI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Przeniesienie";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInwentryzacjaOperacja_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInwentaryzacjaOperacjaPrzeniesienie_FormClosing);
             this.tsAkcje.ResumeLayout(false);
             this.tsAkcje.PerformLayout();
             this.ResumeLayout(false);
@@ -332,7 +332,7 @@ namespace DRANEREL.UI
             Close();
         }
 
-        private void frmInwentryzacjaOperacja_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmInwentaryzacjaOperacjaPrzeniesienie_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = DataChangedQuestion(tsbZapisz, tsbAnuluj);
         }

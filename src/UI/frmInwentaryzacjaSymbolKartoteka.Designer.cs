@@ -487,7 +487,7 @@ namespace DRANEREL.UI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Karoteka symbolu";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmInwentaryzacjaOperacjaLista_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmInwentaryzacjaSymbolKartoteka_KeyDown);
             this.tsAkcje.ResumeLayout(false);
             this.tsAkcje.PerformLayout();
             this.ResumeLayout(false);

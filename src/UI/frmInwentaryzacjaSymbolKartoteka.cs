@@ -181,7 +181,7 @@ namespace DRANEREL.UI
             this.Close();
         }
 
-        private void frmInwentaryzacjaOperacjaLista_KeyDown(object sender, KeyEventArgs e)
+        private void frmInwentaryzacjaSymbolKartoteka_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F5)
             {

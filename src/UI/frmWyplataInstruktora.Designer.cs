@@ -303,7 +303,7 @@ namespace DRANEREL.UI
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Wypłata";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmWyplata_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmWyplataInstruktora_FormClosing);
 			this.tsAkcje.ResumeLayout(false);
 			this.tsAkcje.PerformLayout();
 			this.gbDokumenty.ResumeLayout(false);

@@ -255,7 +255,7 @@ namespace DRANEREL.UI
             }
         }
 
-        private void frmWyplata_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmWyplataInstruktora_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = this.DataChangedQuestion(tsbZapisz, tsbAnuluj);
         }

@@ -173,7 +173,7 @@ namespace DRANEREL.UI
             this.tbImieINazwiskoOsobyOdpowiedzialnej.Name = "tbImieINazwiskoOsobyOdpowiedzialnej";
             this.tbImieINazwiskoOsobyOdpowiedzialnej.Size = new System.Drawing.Size(571, 21);
             this.tbImieINazwiskoOsobyOdpowiedzialnej.TabIndex = 9;
-            this.tbImieINazwiskoOsobyOdpowiedzialnej.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbOpis_KeyDown);
+            this.tbImieINazwiskoOsobyOdpowiedzialnej.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbImieINazwiskoOsobyOdpowiedzialnej_KeyDown);
             // 
             // lblSkladKomisji
             // 
@@ -361,7 +361,7 @@ namespace DRANEREL.UI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Arkusz spisu z natury";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInwentryzacjaKonto_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInwentaryzacjaArkuszSpisuZNatury_FormClosing);
             this.tsAkcje.ResumeLayout(false);
             this.tsAkcje.PerformLayout();
             this.ResumeLayout(false);
@@ -454,14 +454,14 @@ namespace DRANEREL.UI
             Close();
         }
 
-        private void frmInwentryzacjaKonto_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmInwentaryzacjaArkuszSpisuZNatury_FormClosing(object sender, FormClosingEventArgs e)
         {
           e.Cancel = DataChangedQuestion(tsbDrukuj, tsbAnuluj);
         }
         #endregion
 
         #region Events
-        private void tbOpis_KeyDown(object sender, KeyEventArgs e)
+        private void tbImieINazwiskoOsobyOdpowiedzialnej_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
