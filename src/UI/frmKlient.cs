@@ -51,17 +51,17 @@ namespace DRANEREL.UI
             base.Notify(notification);
             if (notification.Obj is Klient)
             {
-                Klient firma = (Klient)notification.Obj;
-                if (firma.KliId == klient.KliId)
+                Klient klientZalezny = (Klient)notification.Obj;
+                if (klientZalezny.KliId == klient.KliId)
                 {
                     switch (notification.NotificationType)
                     {
                         case NotificationType.Added:
-                            klient.Assign(firma);
+                            klient.Assign(klientZalezny);
                             WyswietlKlienta();
                             break;
                         case NotificationType.Modified:
-                            klient.Assign(firma);
+                            klient.Assign(klientZalezny);
                             WyswietlKlienta();
                             break;
                         case NotificationType.Deleted:

@@ -123,11 +123,11 @@ namespace DRANEREL.UI
 
 		private void tsbZapisz_Click(object sender, EventArgs e)
 		{
-			bool last_one = (uzytkownik.UzytId == 0);
+			bool nowy = (uzytkownik.UzytId == 0);
 
 			if (ZapiszUzytkownika())
 			{
-				if (last_one)
+				if (nowy)
 				{
 					// ustawienie hasła	
 					OpenChildWindow(new frmUstawHaslo(uzytkownik.GetCopy()));
