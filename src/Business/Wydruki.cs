@@ -548,28 +548,22 @@ namespace DRANEREL.Business
 
                 foreach (Uczestnik uczestnik in listaUczestnikow)
                 {
-                    List<Platnik> listaPlatnikow1 = listaPlatnikow;
-                    double c_RodzicUczestnik1 = listaPlatnikow1.FindAll(platnik => (platnik.Uczestnik.UczeId == uczestnik.UczeId && (platnik.PlatnikTyp == PlatnikTyp.Rodzic || platnik.PlatnikTyp == PlatnikTyp.Uczestnik))).Sum(platnik => platnik.Kwota);
+                    double c_RodzicUczestnik1 = listaPlatnikow.FindAll(platnik => (platnik.Uczestnik.UczeId == uczestnik.UczeId && (platnik.PlatnikTyp == PlatnikTyp.Rodzic || platnik.PlatnikTyp == PlatnikTyp.Uczestnik))).Sum(platnik => platnik.Kwota);
                     c_RodzicUczestnik += c_RodzicUczestnik1;
 
-                    List<Wplata> listaWplat1 = listaWplat;
-                    double w_RodzicUczestnik1 = listaWplat1.FindAll(wplata => (wplata.Uczestnik.UczeId == uczestnik.UczeId && (wplata.Platnik.PlatnikTyp == PlatnikTyp.Rodzic || wplata.Platnik.PlatnikTyp == PlatnikTyp.Uczestnik))).Sum(wplata => wplata.Kwota);
+                    double w_RodzicUczestnik1 = listaWplat.FindAll(wplata => (wplata.Uczestnik.UczeId == uczestnik.UczeId && (wplata.Platnik.PlatnikTyp == PlatnikTyp.Rodzic || wplata.Platnik.PlatnikTyp == PlatnikTyp.Uczestnik))).Sum(wplata => wplata.Kwota);
                     w_RodzicUczestnik += w_RodzicUczestnik1;
 
-                    List<Platnik> listaPlatnikow2 = listaPlatnikow;
-                    double c_Firma1 = listaPlatnikow2.FindAll(platnik => (platnik.Uczestnik.UczeId == uczestnik.UczeId && platnik.PlatnikTyp == PlatnikTyp.Firma)).Sum(platnik => platnik.Kwota);
+                    double c_Firma1 = listaPlatnikow.FindAll(platnik => (platnik.Uczestnik.UczeId == uczestnik.UczeId && platnik.PlatnikTyp == PlatnikTyp.Firma)).Sum(platnik => platnik.Kwota);
                     c_Firma += c_Firma1;
 
-                    List<Wplata> listaWplat2 = listaWplat;
-                    double w_Firma1 = listaWplat2.FindAll(wplata => (wplata.Uczestnik.UczeId == uczestnik.UczeId && wplata.Platnik.PlatnikTyp == PlatnikTyp.Firma)).Sum(wplata => wplata.Kwota);
+                    double w_Firma1 = listaWplat.FindAll(wplata => (wplata.Uczestnik.UczeId == uczestnik.UczeId && wplata.Platnik.PlatnikTyp == PlatnikTyp.Firma)).Sum(wplata => wplata.Kwota);
                     w_Firma += w_Firma1;
 
-                    List<Platnik> listaPlatnikow3 = listaPlatnikow;
-                    double c_Inny1 = listaPlatnikow3.FindAll(platnik => (platnik.Uczestnik.UczeId == uczestnik.UczeId && platnik.PlatnikTyp == PlatnikTyp.Inny)).Sum(platnik => platnik.Kwota);
+                    double c_Inny1 = listaPlatnikow.FindAll(platnik => (platnik.Uczestnik.UczeId == uczestnik.UczeId && platnik.PlatnikTyp == PlatnikTyp.Inny)).Sum(platnik => platnik.Kwota);
                     c_Inny += c_Inny1;
 
-                    List<Wplata> listaWplat3 = listaWplat;
-                    double w_Inny1 = listaWplat3.FindAll(wplata => (wplata.Uczestnik.UczeId == uczestnik.UczeId && wplata.Platnik.PlatnikTyp == PlatnikTyp.Inny)).Sum(wplata => wplata.Kwota);
+                    double w_Inny1 = listaWplat.FindAll(wplata => (wplata.Uczestnik.UczeId == uczestnik.UczeId && wplata.Platnik.PlatnikTyp == PlatnikTyp.Inny)).Sum(wplata => wplata.Kwota);
                     w_Inny += w_Inny1;
 
                     if (uczestnik.Klient.Nazwisko == "#Suma")
@@ -638,7 +632,7 @@ namespace DRANEREL.Business
 
                 foreach (Faktura faktura in listaFaktur)
                 {
-                    docx.SetDataField("numer", faktura.Numer.ToString());
+                    docx.SetDataField("numer", faktura.Numer);
                     docx.SetDataField("nabywca", faktura.NabywcaNazwa);
                     docx.SetDataField("adres", faktura.NabywcaAdres);
 

@@ -65,7 +65,6 @@ namespace DRANEREL.UI {
       try {
 
         kp.Numer = tbNumer.Text;
-        kp.Numer = tbNumer.Text;
         kp.Data = dtpData.Value;
         kp.KlientNazwa = tbKlientNazwa.Text;
         kp.KlientAdres = tbKlientAdres.Text;

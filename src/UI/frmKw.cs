@@ -447,7 +447,6 @@ namespace DRANEREL.UI
 		{
 			try {
 				kw.Numer = tbNumer.Text;
-				kw.Numer = tbNumer.Text;
 				kw.Data = dtpData.Value;
 				kw.KlientNazwa = tbKlientNazwa.Text;
 				kw.KlientAdres = tbKlientAdres.Text;

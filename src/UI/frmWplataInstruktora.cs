@@ -181,13 +181,11 @@ namespace DRANEREL.UI
 
         private void btnKpZmien_Click(object sender, EventArgs e)
         {
-        	DRANEREL.Business.Kp kpWybrana;
 			frmListaKp okno = new frmListaKp(true);
 			if (okno.ShowDialog() == DialogResult.OK)
 			{	//wybrana nowa KP
-				kpWybrana = okno.WybraneKp.GetCopy();
 				//powiąż z wpłatą
-				wplataInstruktora.Kp = kpWybrana;
+				wplataInstruktora.Kp = okno.WybraneKp.GetCopy();
 				wyswietlKp();
 			}
 			okno.Dispose();
