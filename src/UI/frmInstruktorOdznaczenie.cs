@@ -262,7 +262,6 @@ namespace DRANEREL.UI
 
         private void tsbZapisz_Click(object sender, EventArgs e)
         {
-            this.DialogResult = System.Windows.Forms.DialogResult.None;
             if (ZapiszOdznaczenieInstruktora())
             {
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
