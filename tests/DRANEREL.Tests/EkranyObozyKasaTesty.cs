@@ -127,6 +127,8 @@ namespace DRANEREL.Tests
         public void UczestnikZObozemWybranymZListyIPlatnikamiJestDodawanyWyszukiwanyZmienianyIUsuwany()
         {
             Oboz oboz = Ui(() => DaneTesty.NowyOboz("EUA", true));
+            Func<string[]> platnicyNowickiego = () => Ui(() => Adapter.PobierzListePlatnikow(
+                Adapter.PobierzListeUczestnikow(oboz, Utils.FormatFilter("nowicki"), "", "", "").Single()).Select(p => p.Klient.Nazwa).ToArray());
             Ui(() => DaneTesty.NowyOboz("EUB", true));   // przy jednym obozie lista obozów okna uczestnika sama go wybiera
             Ui(() =>
             {
@@ -174,8 +176,7 @@ namespace DRANEREL.Tests
             Assert.Equal(string.Empty, Tekst(uczestnik, "lblBladSumyWplat"));
             Kliknij(uczestnik, "tsbZapisz");
             Assert.Contains(Wiersze(lista, "lvUczestnicy"), w => w.Contains("|Nowicki EU||" + N(1000) + "|" + N(1000) + "|"));
-            Assert.Equal(new[] { "Nowicki EU ", "Firma EU " }, Ui(() => Adapter.PobierzListePlatnikow(
-                Adapter.PobierzListeUczestnikow(oboz, Utils.FormatFilter("nowicki"), "", "", "").Single()).Select(p => p.Klient.Nazwa)));
+            Assert.Equal(new[] { "Nowicki EU ", "Firma EU " }, platnicyNowickiego());
 
             Ustaw(lista, "cmbObozy", oboz.ObozId);
             Szukaj(lista, "");
@@ -207,8 +208,7 @@ namespace DRANEREL.Tests
             Ui(() => Pole<Control>(Pole<ucKlient>(uczestnik, "ucKlient"), "tbImie").Text = "Adam");
             Kliknij(uczestnik, "tsbZapisz");
             Assert.Contains(Wiersze(lista, "lvUczestnicy"), w => w.Contains("|Nowicki EU|Adam|"));
-            Assert.Equal(new[] { "Nowicki EU ", "Firma EU " }, Ui(() => Adapter.PobierzListePlatnikow(
-                Adapter.PobierzListeUczestnikow(oboz, Utils.FormatFilter("nowicki"), "", "", "").Single()).Select(p => p.Klient.Nazwa)));
+            Assert.Equal(new[] { "Nowicki EU ", "Firma EU " }, platnicyNowickiego());
 
             // usunąć można tylko uczestnika bez wpłat
             Szukaj(lista, "");
