@@ -134,10 +134,26 @@ namespace DRANEREL.Tests
             Ui(() => 0);
         }
 
+        /// <summary>
+        /// Zastąpione kontrolery zostają w pamięci do końca testów: finalizator ich FileEraser zapisuje ustawienia
+        /// i zderzyłby się z zapisem ustawień przez nowy kontroler (w programie kontroler jest jeden).
+        /// </summary>
+        private static readonly List<Controller> zastapioneKontrolery = new List<Controller>();
+
+        /// <summary>Kończy sesję (Controller.HandleInvalidSession), co otwiera logowanie na nowo.</summary>
+        public static void WygasSesje()
+        {
+            Pozniej(() =>
+            {
+                zastapioneKontrolery.Add(Controller.Instance);
+                Controller.Instance.HandleInvalidSession();
+            });
+        }
+
         /// <summary>Wymusza ponowne logowanie (Controller.HandleInvalidSession) i loguje się.</summary>
         public static void ZalogujPonownie(string login, string haslo)
         {
-            Pozniej(() => Controller.Instance.HandleInvalidSession());
+            WygasSesje();
             Assert.Contains("Sesja wygasła", Komunikat());
             Zaloguj(login, haslo);
         }

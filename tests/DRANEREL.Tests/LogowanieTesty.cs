@@ -15,7 +15,7 @@ namespace DRANEREL.Tests
         public void IdentyfikatorHufcaJestSprawdzanyIZapamietywany()
         {
             Ui(() => Controller.Instance.RegistryManager.SetStringValue(Utils.RegistryKeySystemInstance, string.Empty));
-            Pozniej(() => Controller.Instance.HandleInvalidSession());
+            WygasSesje();
             Komunikat();
             frmInstance instancja = Okno<frmInstance>();
             Wpisz(instancja, "tbInstance", "nieistniejacy-hufiec");
@@ -46,7 +46,7 @@ namespace DRANEREL.Tests
                 zwykly.SaveToDB();
                 zwykly.UstawHaslo(Utils.MD5Encode("zwykle"));
             });
-            Pozniej(() => Controller.Instance.HandleInvalidSession());
+            WygasSesje();
             Komunikat();
             frmLogin logowanie = Okno<frmLogin>();
             Wpisz(logowanie, "tbLogin", "zwykly");
