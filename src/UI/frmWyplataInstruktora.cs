@@ -75,7 +75,7 @@ namespace DRANEREL.UI
                 //Data
                 dtpData.Value = DateTime.Now;
                 // Opłacone do dnia
-                dtpOplaconeDoDnia.Value = DateTime.Now;
+                dtpOplaconeDoDnia.Value = wplataInstruktora.Instruktor.SkladkiDo;
                 // Wystawiaj KW
                 cbWystawKW.Checked = true;
 

@@ -166,6 +166,7 @@ namespace DRANEREL.Tests
             Kliknij(wplaty, "btnDodajWyplate");
             frmWyplataInstruktora wyplata = Okno<frmWyplataInstruktora>();
             Assert.Equal("Kwota składki za 1 miesiąc: 20,00zł", Ui(() => Pole<ToolStripLabel>(wyplata, "tslSkladkaMiesieczna").Text));
+            Assert.Equal(new DateTime(2024, 4, 30), Ui(() => Pole<DateTimePicker>(wyplata, "dtpOplaconeDoDnia").Value));
             Wpisz(wyplata, "tbKwota", "20");
             Wpisz(wyplata, "tbNumerPrzelewu", "PRZ-E8");
             Ui(() => Pole<DateTimePicker>(wyplata, "dtpOplaconeDoDnia").Value = new DateTime(2024, 3, 31));
