@@ -56,6 +56,7 @@ namespace DRANEREL.Tests
             Szukaj(klienci, "kadrowa");
             Zaznacz(klienci, "lvKlienci", 0, "Kadrowa");
             Ui(() => Pole<SelectCloseToolStrip>(klienci, "tsAkcje").SelectButton.PerformClick());
+            CzekajNaZamkniecie(klienci);
             Assert.Equal("600700800", Tekst(Pole<UserControl>(okno, "ucKlient"), "tbTelefon1"));
             Kliknij(okno, "tsbZdjecieWczytajZPliku");
             WybierzPlik(okno, "ofdZdjecie", plik);
