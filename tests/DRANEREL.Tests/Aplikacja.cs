@@ -254,6 +254,13 @@ namespace DRANEREL.Tests
             Czekaj(() => Zamkniete(okno) ? okno : null);
         }
 
+        /// <summary>Przycisk "Wybierz" listy otwartej do wyboru.</summary>
+        public static void Wybierz(Form lista)
+        {
+            Pozniej(() => Pole<SelectCloseToolStrip>(lista, "tsAkcje").SelectButton.PerformClick());
+            CzekajNaZamkniecie(lista);
+        }
+
         #endregion
 
         #region Wydruki

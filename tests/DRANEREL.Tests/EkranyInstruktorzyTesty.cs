@@ -55,8 +55,7 @@ namespace DRANEREL.Tests
             frmListaKlientow klienci = Okno<frmListaKlientow>();
             Szukaj(klienci, "kadrowa");
             Zaznacz(klienci, "lvKlienci", 0, "Kadrowa");
-            Ui(() => Pole<SelectCloseToolStrip>(klienci, "tsAkcje").SelectButton.PerformClick());
-            CzekajNaZamkniecie(klienci);
+            Wybierz(klienci);
             Assert.Equal("600700800", Tekst(Pole<UserControl>(okno, "ucKlient"), "tbTelefon1"));
             Kliknij(okno, "tsbZdjecieWczytajZPliku");
             WybierzPlik(okno, "ofdZdjecie", plik);

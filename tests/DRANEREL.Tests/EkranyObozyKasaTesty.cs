@@ -40,13 +40,6 @@ namespace DRANEREL.Tests
             CzekajNaZamkniecie(okno);
         }
 
-        /// <summary>Przycisk "Wybierz" listy otwartej do wyboru.</summary>
-        private static void Wybierz(Form lista)
-        {
-            Pozniej(() => Pole<SelectCloseToolStrip>(lista, "tsAkcje").SelectButton.PerformClick());
-            CzekajNaZamkniecie(lista);
-        }
-
         /// <summary>Kwota tak, jak ją pokazują listy (N2: odstęp niełamliwy między tysiącami).</summary>
         private static string N(double kwota)
         {
